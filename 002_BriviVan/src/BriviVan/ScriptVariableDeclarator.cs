@@ -1,0 +1,15 @@
+using System;
+
+namespace BriviVan
+{
+    [Serializable]
+    public class ScriptVariableDeclarator : ScriptAST
+    {
+        public ScriptIdentifier id { get; set; }
+
+        /// <summary>
+        /// Optional initial value for the declared variable; may be null.
+        /// </summary>
+        public ScriptAST init { get; set; }
+    }
+}
