@@ -131,6 +131,7 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_Replace_Public_Boolean_T_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReplaceOrAdd_Public_Boolean_T_0;
 
     private sealed class MethodInfoStoreGeneric_Replace_Public_Boolean_T_0
     {

@@ -73,7 +73,7 @@ public class Footnote : ContainerBlock
 	{
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parser);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parser);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BlockParser_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
 		// Turns a native exception raised by the constructor into a managed throw, so a failed
 		// construction never returns silently.
@@ -98,7 +98,7 @@ public class Footnote : ContainerBlock
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
+			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label_Public_set_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

@@ -42,7 +42,7 @@ public class FootnoteGroup : ContainerBlock
 	{
 		nint exc = default(nint);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parser);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parser);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BlockParser_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

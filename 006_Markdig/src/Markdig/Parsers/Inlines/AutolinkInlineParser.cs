@@ -50,7 +50,7 @@ namespace Markdig.Parsers.Inlines
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_AutolinkOptions_0;
         private static readonly IntPtr NativeMethodInfoPtr_Match_Public_Virtual_Boolean_InlineProcessor_byref_StringSlice_0;
-        public override bool Match(Markdig.Parsers.Inlines.InlineProcessor processor, ref Markdig.Helpers.StringSlice slice)
+        public override bool Match(Markdig.Parsers.InlineProcessor processor, ref Markdig.Helpers.StringSlice slice)
         {
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(processor);
             var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);

@@ -10,6 +10,8 @@ namespace Markdig.Syntax.Inlines
     /// <seealso cref="System.Collections.Generic.IEnumerable{Markdig.Syntax.Inlines.Inline}" />
     public class ContainerInline : Inline, IEnumerable<Inline>
     {
+        public ContainerInline() { }
+        public ContainerInline(System.IntPtr pointer) : base(pointer) { }
         /// <summary>
         /// Gets or sets the parent block of this inline element.
         /// </summary>
