@@ -1,3 +1,4 @@
+using System;
 using ICSharpCode.SharpZipLib.Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -273,7 +273,7 @@ namespace Il2CppSystem.Security.Cryptography
     public class KeySizes : Object { public KeySizes(IntPtr pointer) : base(pointer) { } }
     public class RandomNumberGenerator : Object { public RandomNumberGenerator(IntPtr pointer) : base(pointer) { } }
 
-    public class SymmetricAlgorithm : Object
+    public partial class SymmetricAlgorithm : Object
     {
         public SymmetricAlgorithm(IntPtr pointer) : base(pointer) { }
 
