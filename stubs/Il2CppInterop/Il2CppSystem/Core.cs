@@ -273,11 +273,27 @@ namespace Il2CppSystem.Security.Cryptography
     public class KeySizes : Object { public KeySizes(IntPtr pointer) : base(pointer) { } }
     public class RandomNumberGenerator : Object { public RandomNumberGenerator(IntPtr pointer) : base(pointer) { } }
 
-    public partial class SymmetricAlgorithm : Object
+    public class SymmetricAlgorithm : Object
     {
         public SymmetricAlgorithm(IntPtr pointer) : base(pointer) { }
 
         public SymmetricAlgorithm() : base() { }
+
+        public virtual int BlockSize => 0;
+
+        public virtual Il2CppStructArray<byte> Key { get => null; set { } }
+
+        public virtual Il2CppReferenceArray<KeySizes> LegalBlockSizes => null;
+
+        public virtual Il2CppReferenceArray<KeySizes> LegalKeySizes => null;
+
+        public virtual void GenerateIV() { }
+
+        public virtual void GenerateKey() { }
+
+        public virtual ICryptoTransform CreateEncryptor(Il2CppStructArray<byte> rgbKey, Il2CppStructArray<byte> rgbIV) => null;
+
+        public virtual ICryptoTransform CreateDecryptor(Il2CppStructArray<byte> rgbKey, Il2CppStructArray<byte> rgbIV) => null;
     }
 }
 
