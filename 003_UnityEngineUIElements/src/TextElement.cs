@@ -51,7 +51,7 @@ public unsafe partial class TextElement : BindableElement
             void** __args = stackalloc void*[1];
             // The non-throwing conversion is used here, unlike for the receiver, so assigning null
             // passes a zero pointer and clears the callback on the native side.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             var __result = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_set_OnPlaceholderChanged_Internal_set_Void_Action_0, __this, __args,
                 out var __exception);
@@ -83,7 +83,7 @@ public unsafe partial class TextElement : BindableElement
         {
             var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = stackalloc void*[1];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             var __result = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_UnityEngine_UIElements_ITextEdition_set_GetDefaultValueType_Private_Virtual_Final_New_set_Void_Func_1_String_0,
                 __this, __args, out var __exception);
@@ -99,7 +99,7 @@ public unsafe partial class TextElement : BindableElement
     {
         var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+        __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
         var __result = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_UnityEngine_UIElements_ITextEdition_UpdateText_Private_Virtual_Final_New_Void_String_0,
             __this, __args, out var __exception);
@@ -115,7 +115,7 @@ public unsafe partial class TextElement : BindableElement
     {
         var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.ManagedStringToIl2Cpp(s);
+        __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(s);
         var __result = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_UnityEngine_UIElements_ITextEdition_CullString_Private_Virtual_Final_New_String_String_0,
             __this, __args, out var __exception);
@@ -295,7 +295,7 @@ public unsafe partial class TextElement : BindableElement
     {
         var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** __args = stackalloc void*[1];
-        __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+        __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
         var __result = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_SetRenderedText_Private_Void_String_0, __this, __args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine.UIElements.UIR
 {
-    public class RenderChain : Il2CppSystem.Object
+    public partial class RenderChain : Il2CppSystem.Object
     {
         /// <summary>
         /// Mirrors the nested holder class that caches the lambdas used to create and release
@@ -15,7 +15,7 @@ namespace UnityEngine.UIElements.UIR
         /// </summary>
         [Serializable]
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("UnityEngine.UIElements.UIR.RenderChain+<>c")]
-        public sealed class __c : Il2CppSystem.Object
+        public sealed partial class __c : Il2CppSystem.Object
         {
             /// Field ptr for: System.Func`1<UnityEngine.UIElements.UIR.RenderChainCommand> UnityEngine.UIElements.UIR.RenderChain/<>c::<>9__31_0
             private static readonly System.IntPtr NativeFieldInfoPtr___9__31_0;
