@@ -75,6 +75,14 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object => AllOfType<T>(false).FirstOrDefault();
 
+        // Copies nothing but the kind of object: a new one of the same type, with the same name.
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            var copy = Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(original.GetType()).GetProperty("NativeClassPtr").GetValue(null)));
+            copy.name = original.name;
+            return copy;
+        }
+
         public static T[] FindObjectsOfType<T>() where T : Object => AllOfType<T>(false);
     }
 
@@ -121,6 +129,10 @@ namespace UnityEngine
         public T GetComponent<T>() => Components.OfType<T>().FirstOrDefault();
 
         public T[] GetComponents<T>() => Components.OfType<T>().ToArray();
+
+        public int GetComponentCount() => Components.Count;
+
+        public Component GetComponentAtIndex(int index) => Components[index];
 
         public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
 
@@ -205,6 +217,8 @@ namespace UnityEngine
         public Transform Find(string n) => Children.FirstOrDefault(c => c.name == n);
 
         public Transform root => _parent == null ? this : _parent.root;
+
+        public Vector3 position { get; set; }
     }
 
     public class Behaviour : Component
@@ -251,6 +265,8 @@ namespace UnityEngine
         public static float time => frameCount / 60f;
 
         public static float realtimeSinceStartup => frameCount / 60f;
+
+        public static float unscaledTime => frameCount / 60f;
     }
 
     public static class Input

@@ -24,9 +24,24 @@ namespace UnityEngine
         LeftAlt = 308
     }
 
-    public struct Vector2 { public float x, y; public Vector2(float x, float y) { this.x = x; this.y = y; } }
+    public struct Vector2
+    {
+        public float x, y;
+        public Vector2(float x, float y) { this.x = x; this.y = y; }
+        public static Vector2 zero => new Vector2(0f, 0f);
+        public static bool operator ==(Vector2 lhs, Vector2 rhs) => lhs.x == rhs.x && lhs.y == rhs.y;
+        public static bool operator !=(Vector2 lhs, Vector2 rhs) => !(lhs == rhs);
+        public override bool Equals(object other) => other is Vector2 v && this == v;
+        public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2);
+    }
 
-    public struct Vector2Int { public int m_X, m_Y; }
+    public struct Vector2Int
+    {
+        public int m_X, m_Y;
+        public Vector2Int(int x, int y) { m_X = x; m_Y = y; }
+        public int x { get => m_X; set => m_X = value; }
+        public int y { get => m_Y; set => m_Y = value; }
+    }
 
     public struct Vector3 { public float x, y, z; public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; } }
 
@@ -38,7 +53,12 @@ namespace UnityEngine
 
     public struct Color32 { public byte r, g, b, a; }
 
-    public struct Rect { public float m_XMin, m_YMin, m_Width, m_Height; }
+    public struct Rect
+    {
+        public float m_XMin, m_YMin, m_Width, m_Height;
+        public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
+        public Rect(Vector2 position, Vector2 size) : this(position.x, position.y, size.x, size.y) { }
+    }
 
     public struct Bounds { public Vector3 m_Center, m_Extents; }
 
