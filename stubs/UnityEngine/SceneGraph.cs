@@ -219,6 +219,9 @@ namespace UnityEngine
         public Transform root => _parent == null ? this : _parent.root;
 
         public Vector3 position { get; set; }
+
+        // Unity's Transform enumerates its children.
+        public System.Collections.IEnumerator GetEnumerator() => Children.ToArray().GetEnumerator();
     }
 
     public class Behaviour : Component
