@@ -48,6 +48,17 @@ namespace UnityEngine.EventSystems
     public class UIBehaviour : MonoBehaviour
     {
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
+
+        // The engine's callbacks that UI components override; here they do nothing.
+        public virtual void OnEnable() { }
+
+        public virtual void OnDisable() { }
+
+        public virtual void OnDestroy() { }
+
+        public virtual void OnRectTransformDimensionsChange() { }
+
+        public virtual void OnTransformParentChanged() { }
     }
 
     public class EventSystem : UIBehaviour
@@ -81,6 +92,10 @@ namespace UnityEngine.UI
         public virtual Material material { get; set; }
 
         public virtual Texture mainTexture => null;
+
+        public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+
+        public virtual void OnPopulateMesh(UnityEngine.UI.VertexHelper vh) { }
     }
 
     public class MaskableGraphic : Graphic
