@@ -7,7 +7,7 @@ using UnityEngine.Rendering;
 
 namespace live2d
 {
-    public class DrawParamAbstract : DrawParam
+    public partial class DrawParamAbstract : DrawParam
     {
         /// <summary>
         /// Drops the references and the reserved slot numbers together, so no reservation outlives

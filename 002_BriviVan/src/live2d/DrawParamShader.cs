@@ -7,7 +7,7 @@ namespace live2d
 	/// Shared draw state for Live2D meshes; the static instance field holds one DrawParamShader for
 	/// callers to reach.
 	/// </summary>
-	public class DrawParamShader
+	public partial class DrawParamShader : Il2CppSystem.Object
 	{
 		public static readonly int SHADER_INDEX_NORMAL;
 

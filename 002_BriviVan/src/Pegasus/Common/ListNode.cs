@@ -41,7 +41,7 @@ public class ListNode<T> : Il2CppSystem.Object
             // Rethrows any exception the native getter raised as a managed exception, so a partial
             // result is never returned.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+            return IL2CPP.PointerToValueGeneric<T>(ret, isFieldPointer: false, valueTypeWasBoxed: true);
         }
     }
 
@@ -102,7 +102,7 @@ public class ListNode<T> : Il2CppSystem.Object
         get
         {
             nint pointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Head_k__BackingField));
-            return IL2CPP.PointerToValueGeneric<T>(pointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
+            return IL2CPP.PointerToValueGeneric<T>(pointer, isFieldPointer: true, valueTypeWasBoxed: false);
         }
     }
 

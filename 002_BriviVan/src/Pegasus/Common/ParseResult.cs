@@ -100,7 +100,7 @@ public unsafe class ParseResult<T> : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter returns a boxed object for value types, so the pointer is read as boxed
 			// rather than as raw field memory.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
 		}
 	}
 
@@ -243,7 +243,7 @@ public unsafe class ParseResult<T> : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField);
 			// Here the pointer addresses the field inside the object, so value types are read in
 			// place and not unboxed.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWasBoxed: false);
 		}
 	}
 }

@@ -3,10 +3,11 @@ using System;
 namespace Live2D.Cubism.Framework.UserData;
 
 /// <summary>
-/// Value type: assigning or returning this struct copies both strings.
+/// Proxy of the native value type: each wrapper holds a boxed copy, so the tag's getters hand back
+/// a copy of both strings.
 /// </summary>
 [Serializable]
-public struct CubismUserDataBody
+public partial class CubismUserDataBody : Il2CppSystem.ValueType
 {
 	public string Id { get; set; }
 

@@ -1,0 +1,8 @@
+namespace Live2D.Cubism.Framework.Raycasting
+{
+	public enum CubismRaycastablePrecision
+	{
+		BoundingBox,
+		Triangles
+	}
+}
