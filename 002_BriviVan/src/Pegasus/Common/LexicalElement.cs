@@ -267,7 +267,7 @@ namespace Pegasus.Common
             }
         }
     }
-        public static class ListNode
+        public static partial class ListNode
     {
         private static readonly nint NativeMethodInfoPtr_Push_Public_Static_ListNode_1_T_ListNode_1_T_T_0;
 
@@ -301,7 +301,7 @@ namespace Pegasus.Common
         /// <summary>
         /// Being generic, this class gives each type argument its own static Pointer slot.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_Push_Public_Static_ListNode_1_T_ListNode_1_T_T_0<T>
+        private sealed partial class MethodInfoStoreGeneric_Push_Public_Static_ListNode_1_T_ListNode_1_T_T_0<T>
         {
             internal static nint Pointer;
         }
@@ -310,7 +310,7 @@ namespace Pegasus.Common
         /// Being generic, this class gives each type argument its own static Pointer slot, which is
         /// read by ToList.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_ToList_Public_Static_List_1_T_ListNode_1_T_0<T>
+        private sealed partial class MethodInfoStoreGeneric_ToList_Public_Static_List_1_T_ListNode_1_T_0<T>
         {
             internal static nint Pointer;
         }

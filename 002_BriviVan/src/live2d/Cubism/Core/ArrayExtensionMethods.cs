@@ -12,7 +12,7 @@ namespace Live2D.Cubism.Core
 	/// only marshals arguments and forwards the call, so any behavior beyond that lives in the
 	/// native method.
 	/// </summary>
-	public static class ArrayExtensionMethods
+	public static partial class ArrayExtensionMethods
 	{
 		/// <summary>
 		/// Returns null when the native call yields a zero pointer; otherwise the result is wrapped
@@ -155,8 +155,8 @@ namespace Live2D.Cubism.Core
 		}
 
 		/// <summary>
-		/// These handles are static and readonly and are never assigned in the shown code. Every
-		/// wrapper depends on them being non-zero when it is called.
+		/// These handles are static and readonly and are set by the static constructor in
+		/// ArrayExtensionMethods.2.cs. Every wrapper depends on them being non-zero when it is called.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_FindById_Public_Static_CubismParameter_Il2CppReferenceArray_1_CubismParameter_String_0;
 
@@ -184,7 +184,7 @@ namespace Live2D.Cubism.Core
 		/// </summary>
 		[ObfuscatedName("Live2D.Cubism.Core.ArrayExtensionMethods+<>c")]
 		[Serializable]
-		public sealed class __c : Il2CppSystem.Object
+		public sealed partial class __c : Il2CppSystem.Object
 		{
 			/// <summary>
 			/// Allocates the native object first and then runs its native constructor on that

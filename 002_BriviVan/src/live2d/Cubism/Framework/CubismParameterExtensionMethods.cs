@@ -1,6 +1,6 @@
 namespace Live2D.Cubism.Framework
 {
-    public static class CubismParameterExtensionMethods
+    public static partial class CubismParameterExtensionMethods
     {
         // Fields
         private static readonly nint NativeMethodInfoPtr_AddToValue_Public_Static_Void_CubismParameter_Single_Single_0;

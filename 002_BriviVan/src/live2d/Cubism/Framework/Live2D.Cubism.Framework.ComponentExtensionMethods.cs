@@ -9,7 +9,7 @@ using UnityEngine;
 #nullable disable
 namespace Live2D.Cubism.Framework;
 
-public static class ComponentExtensionMethods
+public static partial class ComponentExtensionMethods
 {
   private static readonly IntPtr NativeMethodInfoPtr_GetComponentsMany_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Component_0;
   private static readonly IntPtr NativeMethodInfoPtr_AddComponentEach_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Component_0;
@@ -51,12 +51,12 @@ public static class ComponentExtensionMethods
   /// A nested generic class gives each closed T its own static Pointer, so each type argument keeps
   /// its own native method pointer.
   /// </summary>
-  private sealed class MethodInfoStoreGeneric_GetComponentsMany_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Component_0<T>
+  private sealed partial class MethodInfoStoreGeneric_GetComponentsMany_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Component_0<T>
   {
     internal static IntPtr Pointer;
   }
 
-  private sealed class MethodInfoStoreGeneric_AddComponentEach_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Component_0<T>
+  private sealed partial class MethodInfoStoreGeneric_AddComponentEach_Public_Static_Il2CppArrayBase_1_T_Il2CppReferenceArray_1_Component_0<T>
   {
     internal static IntPtr Pointer;
   }

@@ -4,10 +4,10 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Live2D.Cubism.Rendering
 {
-    public static class ArrayExtensionMethods
+    public static partial class ArrayExtensionMethods
     {
         /// <summary>
-        /// This pointer is never assigned in the shown code, so it stays zero unless set elsewhere.
+        /// Set by the static constructor in ArrayExtensionMethods.2.cs.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_GetMeshRendererBounds_Public_Static_Bounds_Il2CppReferenceArray_1_CubismRenderer_0;
         public unsafe static UnityEngine.Bounds GetMeshRendererBounds(this Il2CppReferenceArray<CubismRenderer> self)

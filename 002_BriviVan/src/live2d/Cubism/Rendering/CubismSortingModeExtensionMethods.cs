@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Live2D.Cubism.Rendering
 {
-    public static class CubismSortingModeExtensionMethods
+    public static partial class CubismSortingModeExtensionMethods
     {
         /// <summary>
         /// Native method-info handles for the two sorting-mode helpers, which take a

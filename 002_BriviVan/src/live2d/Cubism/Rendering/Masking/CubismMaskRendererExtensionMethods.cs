@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Live2D.Cubism.Rendering.Masking
 {
-    public static class CubismMaskRendererExtensionMethods
+    public static partial class CubismMaskRendererExtensionMethods
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetBounds_Public_Static_Bounds_Il2CppReferenceArray_1_CubismMaskRenderer_0;
         public static unsafe Bounds GetBounds(
