@@ -12,7 +12,7 @@ namespace BriviVan
 	/// Every member either reads native memory at a runtime-reported offset or invokes the native
 	/// method through its resolved handle, so all button state lives in the native object.
 	/// </summary>
-	public class ButtonControl : ClickableThresholdControl
+	public partial class ButtonControl : ClickableThresholdControl
 	{
 		/// <summary>
 		/// Wraps the nested native class found by the name "&lt;&gt;c" under ButtonControl. Its

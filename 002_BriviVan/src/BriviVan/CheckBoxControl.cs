@@ -15,7 +15,7 @@ namespace BriviVan
 	/// native code through il2cpp_runtime_invoke or reads and writes native field memory, so the
 	/// behavior itself lives in the game runtime.
 	/// </summary>
-	public class CheckBoxControl : SerializableControl
+	public partial class CheckBoxControl : SerializableControl
 	{
 		private static readonly nint NativeFieldInfoPtr__state;
 		private static readonly nint NativeFieldInfoPtr__nonav;

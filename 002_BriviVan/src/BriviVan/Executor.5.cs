@@ -5,14 +5,14 @@ using Il2CppInterop.Runtime.Attributes;
 
 namespace BriviVan;
 
-public class Executor : Il2CppSystem.Object
+public partial class Executor : Il2CppSystem.Object
 {
 
     /// <summary>
     /// Wait marker recording where execution paused: a position, a pause count and a table of
     /// recorded positions.
     /// </summary>
-    public class WaitToken : Il2CppSystem.Object
+    public partial class WaitToken : Il2CppSystem.Object
     {
         public int index;
         public Dictionary<int, int> records;

@@ -254,22 +254,6 @@ public partial class ExpressionParser : Il2CppSystem.Object
 		private static readonly nint NativeMethodInfoPtr__ExpressionStatement_b__117_0_Internal_String_Cursor_0;
 	}
 
-	/// <summary>
-	/// The native field and method handles in this class are used to locate storage and to invoke
-	/// each wrapped method.
-	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_storage;
-
-	private static readonly nint NativeMethodInfoPtr_Text_Private_String_Cursor_Cursor_0;
-
-	private static readonly nint NativeMethodInfoPtr_Location_Private_ScriptLoc_Cursor_Cursor_0;
-
-	private static readonly nint NativeMethodInfoPtr_Parse_Public_ScriptAST_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_ExceptionHelper_Private_Exception_Cursor_Func_2_Cursor_String_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
 	public unsafe string Text(Cursor start, Cursor end)
 	{
 		// This call throws if the wrapper has no native object. It runs before any argument is
@@ -426,15 +410,6 @@ public partial class ExpressionParser : Il2CppSystem.Object
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Wraps a native object that already exists, without allocating or constructing anything. The
-	/// pointer must refer to an ExpressionParser instance.
-	/// </summary>
-	public ExpressionParser(nint pointer)
-		: base(pointer)
-	{
 	}
 
 	/// <summary>

@@ -16,7 +16,7 @@ namespace BriviVan
     /// side.
     /// </summary>
     [Serializable]
-    public class InputManager : Il2CppSystem.Object
+    public partial class InputManager : Il2CppSystem.Object
     {
         /// <summary>
         /// Stored in the native _mode field and read through a Mode pointer, so member order fixes

@@ -1,5 +1,5 @@
 using System;
-using Assets;
+using static BriviVan.Assets;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,4 +1,4 @@
-using Assets;
+using static BriviVan.Assets;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;

@@ -11,7 +11,7 @@ namespace BriviVan
     /// A managed wrapper over the native PopupManager. Each member forwards to the native object
     /// through the cached field and method handles set up in the static constructor.
     /// </summary>
-    public class PopupManager : UnityEngine.MonoBehaviour
+    public partial class PopupManager : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// A wrapper over a boxed native Message value, holding the colour, text, button mode and

@@ -15,7 +15,7 @@ using UnityEngine;
 namespace BriviVan
 {
 	[System.Serializable]
-	public class SaveManager : Il2CppSystem.Object
+	public partial class SaveManager : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Native field handles are resolved once in the static constructor. Every accessor below

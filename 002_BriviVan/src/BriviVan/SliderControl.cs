@@ -12,7 +12,7 @@ namespace BriviVan
 	/// Managed face of the native slider control. Every member forwards to the native object or
 	/// reads its memory, so all state lives on the native side.
 	/// </summary>
-	public class SliderControl : SerializableControl
+	public partial class SliderControl : SerializableControl
 	{
 		/// <summary>
 		/// Writes this control's state to the stream through the native override. The controller,

@@ -15,7 +15,7 @@ namespace BriviVan;
 /// every property and method reads native memory or calls into the native runtime through pointers
 /// resolved once in the static constructor.
 /// </summary>
-public class TextWindowControl : SerializableControl
+public partial class TextWindowControl : SerializableControl
 {
 	/// <summary>
 	/// Proxy for the native nested type "&lt;&gt;c" of TextWindowControl. It exposes that type's

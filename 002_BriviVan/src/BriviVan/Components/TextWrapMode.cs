@@ -1,0 +1,9 @@
+namespace BriviVan.Components
+{
+	/// <summary>
+	/// How a text wraps; read through pointers only.
+	/// </summary>
+	public enum TextWrapMode
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace BriviVan
+{
+	/// <summary>
+	/// Kind of a script function; read through pointers only.
+	/// </summary>
+	public enum ScriptFunctionType
+	{
+	}
+}
