@@ -76,16 +76,16 @@ public class BaseTransFilter : BaseEffectFilter
         }
     }
 
-    public unsafe EaseType _ease
+    public unsafe EaseManager.EaseType _ease
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ease));
-            return *(EaseType*)(void*)intPtr;
+            return *(EaseManager.EaseType*)(void*)intPtr;
         }
         set
         {
-            *(EaseType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ease)) = value;
+            *(EaseManager.EaseType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ease)) = value;
         }
     }
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using Utils;
+using static BriviVan.Utils;
 using Object = UnityEngine.Object;
 
 namespace BriviVan

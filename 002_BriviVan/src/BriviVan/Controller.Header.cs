@@ -552,7 +552,7 @@ namespace BriviVan
 			NativeFieldInfoPtr_HeaderStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "HeaderStart");
 			NativeFieldInfoPtr_LOADING_ACTION = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "LOADING_ACTION");
 			NativeFieldInfoPtr_NormalTextSpriteParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "NormalTextSpriteParams");
-			NativeFieldInfoPtr__GenerateNewID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "_GenerateNewID_k__BackingField");
+			NativeFieldInfoPtr__GenerateNewID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "<GenerateNewID>k__BackingField");
 			NativeFieldInfoPtr__actionMgr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "_actionMgr");
 			NativeFieldInfoPtr__activeDefaultFont = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "_activeDefaultFont");
 			NativeFieldInfoPtr__basiclayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "_basiclayer");

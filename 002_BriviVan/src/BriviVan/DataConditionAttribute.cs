@@ -5,7 +5,7 @@ namespace BriviVan;
 /// <summary>
 /// Value can be set only here or in subclasses.
 /// </summary>
-public class DataConditionAttribute : Attribute
+public partial class DataConditionAttribute : Il2CppSystem.Attribute
 {
     public string Value { get; protected set; }
 }

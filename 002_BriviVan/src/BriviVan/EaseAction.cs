@@ -169,15 +169,15 @@ namespace BriviVan
 			}
 		}
 
-		public unsafe EaseType _ease
+		public unsafe EaseManager.EaseType _ease
 		{
 			get
 			{
-				return *(EaseType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EaseAction.NativeFieldInfoPtr__ease));
+				return *(EaseManager.EaseType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EaseAction.NativeFieldInfoPtr__ease));
 			}
 			set
 			{
-				*(EaseType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EaseAction.NativeFieldInfoPtr__ease)) = value;
+				*(EaseManager.EaseType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EaseAction.NativeFieldInfoPtr__ease)) = value;
 			}
 		}
 

@@ -23,7 +23,7 @@ public class EndException : Il2CppSystem.Exception
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[1];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(msg);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(msg);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EndException.NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }

@@ -75,8 +75,8 @@ public class Event : Il2CppSystem.Object
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[2];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.Event.NativeMethodInfoPtr__ctor_Public_Void_String_ScriptDictionary_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }

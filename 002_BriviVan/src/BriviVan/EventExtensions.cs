@@ -24,8 +24,8 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[2];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(defaultType);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(defaultType);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_GetTypeArgument_Public_Static_String_ScriptDictionary_String_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
@@ -38,8 +38,8 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[2];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
-        __args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(file);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(file);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_GetLabelArgument_Public_Static_String_ScriptDictionary_String_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
@@ -52,7 +52,7 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[1];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_GetFileArgument_Public_Static_String_ScriptDictionary_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
@@ -66,7 +66,7 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[1];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_GetEventEnable_Public_Static_Boolean_ScriptDictionary_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Relies on a non-zero boxed result, because unboxing reads from the returned object.
@@ -80,7 +80,7 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[1];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_GetEventStable_Public_Static_Boolean_ScriptDictionary_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
@@ -94,7 +94,7 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[1];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_GetParamArgument_Public_Static_ScriptDictionary_ScriptDictionary_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BriviVan.ScriptDictionary>(__result);
@@ -108,7 +108,7 @@ public static class EventExtensions
     {
         System.IntPtr __exception;
         void** __args = stackalloc void*[1];
-        __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
         System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BriviVan.EventExtensions.NativeMethodInfoPtr_CreateEventArgs_Public_Static_ScriptDictionary_ScriptArray_0, System.IntPtr.Zero, __args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return __result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BriviVan.ScriptDictionary>(__result);

@@ -191,10 +191,10 @@ namespace BriviVan
             /// The array wrapper shares the native array, so writing to an element changes the
             /// captured parameter list itself, not a copy.
             /// </summary>
-            public unsafe Il2CppReferenceArray<global::BriviVan.AST.ScriptAST> args {
+            public unsafe Il2CppReferenceArray<global::BriviVan.ScriptAST> args {
                 get {
                     IntPtr objectPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass81_0.NativeFieldInfoPtr_args));
-                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::BriviVan.AST.ScriptAST>>(objectPointer);
+                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::BriviVan.ScriptAST>>(objectPointer);
                 }
                 set {
                     var _is5 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -202,10 +202,10 @@ namespace BriviVan
                 }
             }
             
-            public unsafe global::BriviVan.AST.ScriptBlockStatement body {
+            public unsafe global::BriviVan.ScriptBlockStatement body {
                 get {
                     IntPtr objectPointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass81_0.NativeFieldInfoPtr_body));
-                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BriviVan.AST.ScriptBlockStatement>(objectPointer);
+                    return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BriviVan.ScriptBlockStatement>(objectPointer);
                 }
                 set {
                     var _is6 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

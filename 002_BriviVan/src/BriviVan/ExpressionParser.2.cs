@@ -395,9 +395,9 @@ public partial class ExpressionParser : Il2CppSystem.Object
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ValueOrDefault_Private_T_IParseResult_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns an object pointer even when T is a value type, which is why
-			// valueTypeWasBoxed is true. Because returnNewGCObject is false, the pointer is read
-			// without taking a new GC handle on it.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGCObject: false, valueTypeWasBoxed: true);
+			// valueTypeWasBoxed is true. Because isFieldPointer is false, the pointer is the value
+			// itself, not a field to read it from.
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
 		}
 	}
 
@@ -433,7 +433,7 @@ public partial class ExpressionParser : Il2CppSystem.Object
 			// Writing the pointer through the write-barrier stub, instead of storing it straight
 			// into memory, lets the native garbage collector see the new reference. Assigning null
 			// stores a zero pointer.
-			IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)(byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storage), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)(byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storage), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace BriviVan {
     // Generic representation of a TreeView in IMGUI; meant to be drawn into a VerticalScrollView region.
     // Uses a stack to track and process tree nodes.
     public class GameTreeView<T> {
-        public class Node {
+        public class Node : Il2CppSystem.Object {
             // If this Node is leaf.
             public bool IsLeaf => children?.Count == 0;
 

@@ -67,8 +67,8 @@ public class HeatEffectFilter : BaseTickableEffectFilter
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(controller),
-			IL2CPP.Il2CppObjectBaseToPtr(args)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(controller),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(args)
 		};
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_Controller_ScriptDictionary_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public class HeatEffectFilter : BaseTickableEffectFilter
 	public unsafe override void Tick(Controller controller)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(controller) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(controller) };
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Tick_Public_Virtual_Void_Controller_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

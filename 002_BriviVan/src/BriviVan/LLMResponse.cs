@@ -1,7 +1,7 @@
 namespace BriviVan
 {
     [System.Serializable]
-    public struct LLMResponse
+    public partial class LLMResponse
     {
         /// <summary>
         /// Defaults to false, so an unset response counts as failed.

@@ -52,8 +52,8 @@ public class MosaicEffectFilter : BaseEffectFilter
 		// argument is passed as a zero pointer rather than rejected.
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(controller),
-			IL2CPP.Il2CppObjectBaseToPtr(args)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(controller),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(args)
 		};
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_Controller_ScriptDictionary_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

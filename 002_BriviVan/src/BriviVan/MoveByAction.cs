@@ -22,9 +22,9 @@ namespace BriviVan
         {
             IntPtr exc;
             void** ptr = stackalloc void*[3];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(session);
             // The instance argument is IntPtr.Zero because the target is static; any native
             // exception comes back through exc instead of being thrown.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MoveByAction.NativeMethodInfoPtr_Save_Public_Static_Void_Stream_MoveByAction_SerializerSession_0, IntPtr.Zero, ptr, out exc);
@@ -39,9 +39,9 @@ namespace BriviVan
         {
             IntPtr exc;
             void** ptr = stackalloc void*[3];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(session);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MoveByAction.NativeMethodInfoPtr_Load_Public_Static_MoveByAction_Stream_MoveByAction_DeserializerSession_0, IntPtr.Zero, ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value = intPtr;

@@ -20,9 +20,9 @@ namespace BriviVan
         {
             IntPtr exc;
             void** ptr = stackalloc void*[3];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(session);
             // Static native call, so no instance pointer is passed; errors come back through exc.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MoveToAction.NativeMethodInfoPtr_Save_Public_Static_Void_Stream_MoveToAction_SerializerSession_0, IntPtr.Zero, ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -34,9 +34,9 @@ namespace BriviVan
         {
             IntPtr exc;
             void** ptr = stackalloc void*[3];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+            ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(session);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MoveToAction.NativeMethodInfoPtr_Load_Public_Static_MoveToAction_Stream_MoveToAction_DeserializerSession_0, IntPtr.Zero, ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value = intPtr;

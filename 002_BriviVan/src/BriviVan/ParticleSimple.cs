@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace BriviVan
 {
-	public class ParticleSimple : MaskableGraphic
+	public partial class ParticleSimple : MaskableGraphic
 	{
 		[Serializable]
 		public struct Entity

@@ -3,7 +3,7 @@ namespace BriviVan
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
 
-    public class ScriptLoc
+    public partial class ScriptLoc
     {
         public ScriptPosition start;
         public ScriptPosition end;
@@ -38,7 +38,7 @@ namespace BriviVan
 
         public static string GetDebug(ScriptLoc loc, string file) {
             if (loc == null) return "";
-            return file + ":" + loc.start.line + ":" + loc.start.col;
+            return file + ":" + loc.start.line + ":" + loc.start.column;
         }
     }
 

@@ -114,9 +114,9 @@ namespace BriviVan
 			Il2CppClassPointerStore<SerializableControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "BriviVan", "SerializableControl");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr);
 			NativeFieldInfoPtr_TAG_CONTROL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "TAG_CONTROL");
-			NativeFieldInfoPtr__DummyRenderer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "_DummyRenderer_k__BackingField");
-			NativeFieldInfoPtr__StopBlendPropagate_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "_StopBlendPropagate_k__BackingField");
-			NativeFieldInfoPtr___controller_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "__controller_k__BackingField");
+			NativeFieldInfoPtr__DummyRenderer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "<DummyRenderer>k__BackingField");
+			NativeFieldInfoPtr__StopBlendPropagate_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "<StopBlendPropagate>k__BackingField");
+			NativeFieldInfoPtr___controller_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "<_controller>k__BackingField");
 			NativeFieldInfoPtr__afterloding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "_afterloding");
 			NativeFieldInfoPtr__anchor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "_anchor");
 			NativeFieldInfoPtr__blendColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SerializableControl>.NativeClassPtr, "_blendColor");

@@ -59,9 +59,9 @@ namespace BriviVan
                 // The local named exc is only a buffer for the raw field contents here. It is
                 // never checked as an exception.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Value, (void*)(&exc));
-                // valueTypeWouldBeBoxed is false because a static field stores value types inline,
+                // valueTypeWasBoxed is false because a static field stores value types inline,
                 // not boxed.
-                return IL2CPP.PointerToValueGeneric<VType>(exc, isFieldPointer: false, valueTypeWouldBeBoxed: false);
+                return IL2CPP.PointerToValueGeneric<VType>(exc, isFieldPointer: false, valueTypeWasBoxed: false);
             }
         }
     }

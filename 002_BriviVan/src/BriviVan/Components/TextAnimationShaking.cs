@@ -22,7 +22,7 @@ namespace BriviVan.Components
     /// Derives from MaskableGraphic, so it is clipped by Mask and RectMask2D like other UI
     /// graphics.
     /// </summary>
-    public class TextExSub : UnityEngine.UI.MaskableGraphic
+    public partial class TextExSub : UnityEngine.UI.MaskableGraphic
     {
         // Fields
         public int _subIndex;

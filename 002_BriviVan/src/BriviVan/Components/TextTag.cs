@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace BriviVan.Components
 {
 [Serializable]
-public struct TextTag
+public partial class TextTag
 {
     /// <summary>
     /// Both tables are keyed by the int held in name, not by the tag text.
