@@ -5,7 +5,7 @@ namespace BriviVan
 {
 	public class ActionBuilder : Il2CppSystem.Object
 	{
-		public unsafe virtual global::BriviVan.BaseAction CreateAction(string mode, global::VNEngine.SerializableControl target, global::VNEngine.Controller controller, global::BriviVan.ScriptDictionary args)
+		public unsafe virtual global::BriviVan.BaseAction CreateAction(string mode, global::BriviVan.SerializableControl target, global::BriviVan.Controller controller, global::BriviVan.ScriptDictionary args)
 		{
 			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr2;

@@ -5,7 +5,9 @@ using Il2CppInterop.Runtime.Runtime;
 namespace BriviVan
 {
 	/// <summary>
-	/// TEMP
+	/// Native desktop (window and tray) manager, as the proxies and the plugin reach it: Controller.GetDesktop
+	/// returns it, and the plugin patches OnExit. The plain DesktopManager.cs (code of another engine) stays
+	/// out of the build.
 	/// </summary>
 	public class DesktopManager : Il2CppSystem.Object
 	{

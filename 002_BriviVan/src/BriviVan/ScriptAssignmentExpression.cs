@@ -7,7 +7,7 @@ namespace BriviVan
     /// operator.
     /// </summary>
     [Serializable]
-    public class ScriptAssignmentExpression : ScriptAST
+    public partial class ScriptAssignmentExpression : ScriptAST
     {
         public string _operator { get; set; }
 

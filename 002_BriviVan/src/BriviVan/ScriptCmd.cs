@@ -1,6 +1,6 @@
 namespace BriviVan;
 
-public class ScriptCmd : ScriptASTLine
+public partial class ScriptCmd : ScriptASTLine
 {
     /// <summary>
     /// Static, so the counts are shared by every command node rather than kept per line.

@@ -3,7 +3,7 @@ namespace BriviVan;
 /// <summary>
 /// Derives from ScriptAST, not ScriptASTLine, so it carries no line positions.
 /// </summary>
-public class ScriptCmdMark : ScriptAST
+public partial class ScriptCmdMark : ScriptAST
 {
     /// <summary>
     /// Tail-call flag for this mark.

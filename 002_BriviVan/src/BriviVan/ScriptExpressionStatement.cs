@@ -6,7 +6,7 @@ namespace BriviVan
     /// Statement node that only wraps one expression, with no other state.
     /// </summary>
     [Serializable]
-    public class ScriptExpressionStatement : ScriptAST
+    public partial class ScriptExpressionStatement : ScriptAST
     {
         public ScriptAST expression { get; set; }
     }

@@ -3,7 +3,7 @@ using System;
 namespace BriviVan
 {
     [Serializable]
-    public class ScriptVariableDeclarator : ScriptAST
+    public partial class ScriptVariableDeclarator : ScriptAST
     {
         public ScriptIdentifier id { get; set; }
 

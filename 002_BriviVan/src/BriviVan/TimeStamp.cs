@@ -75,10 +75,11 @@ namespace BriviVan
 			IntPtr intPtr;
 			// Static call, so the instance pointer is zero. A null executor is passed on as a zero
 			// pointer with no managed check, and whatever happens then is up to the native method.
-			IL2CPP.il2cpp_runtime_invoke(TimeStamp.NativeMethodInfoPtr_RegisterPrototype_Public_Static_Void_Executor_0, IntPtr.Zero, new void*[]
+			void** nativeArgs = stackalloc void*[]
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(executor)
-			}, out intPtr);
+			};
+			IL2CPP.il2cpp_runtime_invoke(TimeStamp.NativeMethodInfoPtr_RegisterPrototype_Public_Static_Void_Executor_0, IntPtr.Zero, nativeArgs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -127,12 +128,13 @@ namespace BriviVan
 			IntPtr intPtr;
 			// Argument order must match the native signature: stream, value, session. Passing them
 			// in another order gives the native method pointers of the wrong types.
-			IL2CPP.il2cpp_runtime_invoke(TimeStamp.NativeMethodInfoPtr_GenericSaveToStream_Private_Static_Void_Stream_IScriptValue_SerializerSession_0, IntPtr.Zero, new void*[]
+			void** nativeArgs = stackalloc void*[]
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(stream),
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(value),
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(session)
-			}, out intPtr);
+			};
+			IL2CPP.il2cpp_runtime_invoke(TimeStamp.NativeMethodInfoPtr_GenericSaveToStream_Private_Static_Void_Stream_IScriptValue_SerializerSession_0, IntPtr.Zero, nativeArgs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -143,12 +145,13 @@ namespace BriviVan
 		public unsafe static IScriptValue GenericLoadFromStream(Il2CppSystem.IO.Stream stream, IScriptValue value, DeserializerSession session)
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.NativeMethodInfoPtr_GenericLoadFromStream_Private_Static_IScriptValue_Stream_IScriptValue_DeserializerSession_0, IntPtr.Zero, new void*[]
+			void** nativeArgs = stackalloc void*[]
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(stream),
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(value),
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(session)
-			}, out intPtr);
+			};
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.NativeMethodInfoPtr_GenericLoadFromStream_Private_Static_IScriptValue_Stream_IScriptValue_DeserializerSession_0, IntPtr.Zero, nativeArgs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result becomes null, so callers must handle a null load result.
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
@@ -628,10 +631,11 @@ namespace BriviVan
 				// never reached with a zero instance.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_0_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_0_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero native result comes back as null, and a non-zero one as a pooled wrapper.
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
@@ -641,10 +645,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_1_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_1_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -653,10 +658,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_2_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_2_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -665,10 +671,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_3_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_3_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -677,10 +684,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_4_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_4_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -689,10 +697,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_5_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_5_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -701,10 +710,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_6_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_6_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -713,10 +723,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_7_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_7_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -725,10 +736,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_8_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_8_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -737,10 +749,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_9_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_9_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -749,10 +762,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_10_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_10_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -761,10 +775,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_11_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_11_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -773,10 +788,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_12_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_12_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -785,10 +801,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_13_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_13_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -797,10 +814,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_14_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_14_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -809,10 +827,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_15_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_15_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -821,10 +840,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_16_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_16_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}
@@ -833,10 +853,11 @@ namespace BriviVan
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_17_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new void*[]
+				void** nativeArgs = stackalloc void*[]
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(values)
-				}, out intPtr);
+				};
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TimeStamp.__c.NativeMethodInfoPtr__RegisterPrototype_b__7_17_Internal_IScriptValue_ScriptArrayReadonly_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), nativeArgs, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IScriptValue>(intPtr2);
 			}

@@ -4,10 +4,10 @@ using Il2CppInterop.Runtime;
 namespace BriviVan
 {
 	/// <summary>
-	/// Header of ScriptProperty: the native class and the (IntPtr) constructor through which the
-	/// proxies (ScriptObjectExpression.properties) wrap native properties.
+	/// Native ScriptProperty, as the proxies reach it (ScriptObjectExpression.properties wraps native
+	/// properties); the plain ScriptProperty.cs (JSON code of another code base) stays out of the build.
 	/// </summary>
-	public partial class ScriptProperty : Il2CppSystem.Object
+	public class ScriptProperty : Il2CppSystem.Object
 	{
 		static ScriptProperty()
 		{
