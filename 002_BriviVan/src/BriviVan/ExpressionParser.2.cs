@@ -254,22 +254,6 @@ public partial class ExpressionParser : Il2CppSystem.Object
 		private static readonly nint NativeMethodInfoPtr__ExpressionStatement_b__117_0_Internal_String_Cursor_0;
 	}
 
-	/// <summary>
-	/// The native field and method handles in this class are used to locate storage and to invoke
-	/// each wrapped method.
-	/// </summary>
-	private static readonly nint NativeFieldInfoPtr_storage;
-
-	private static readonly nint NativeMethodInfoPtr_Text_Private_String_Cursor_Cursor_0;
-
-	private static readonly nint NativeMethodInfoPtr_Location_Private_ScriptLoc_Cursor_Cursor_0;
-
-	private static readonly nint NativeMethodInfoPtr_Parse_Public_ScriptAST_String_String_0;
-
-	private static readonly nint NativeMethodInfoPtr_ExceptionHelper_Private_Exception_Cursor_Func_2_Cursor_String_0;
-
-	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
 	public unsafe string Text(Cursor start, Cursor end)
 	{
 		// This call throws if the wrapper has no native object. It runs before any argument is
@@ -411,9 +395,9 @@ public partial class ExpressionParser : Il2CppSystem.Object
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ValueOrDefault_Private_T_IParseResult_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns an object pointer even when T is a value type, which is why
-			// valueTypeWasBoxed is true. Because returnNewGCObject is false, the pointer is read
-			// without taking a new GC handle on it.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGCObject: false, valueTypeWasBoxed: true);
+			// valueTypeWasBoxed is true. Because isFieldPointer is false, the pointer is the value
+			// itself, not a field to read it from.
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWasBoxed: true);
 		}
 	}
 
@@ -426,15 +410,6 @@ public partial class ExpressionParser : Il2CppSystem.Object
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Wraps a native object that already exists, without allocating or constructing anything. The
-	/// pointer must refer to an ExpressionParser instance.
-	/// </summary>
-	public ExpressionParser(nint pointer)
-		: base(pointer)
-	{
 	}
 
 	/// <summary>
@@ -458,7 +433,7 @@ public partial class ExpressionParser : Il2CppSystem.Object
 			// Writing the pointer through the write-barrier stub, instead of storing it straight
 			// into memory, lets the native garbage collector see the new reference. Assigning null
 			// stores a zero pointer.
-			IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)(byte*)objectPointer + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storage), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)(byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_storage), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
