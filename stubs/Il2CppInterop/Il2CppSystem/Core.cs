@@ -224,6 +224,29 @@ namespace Il2CppSystem.Collections.Generic
 
         public List() : base() { }
 
+        // The elements live on the managed side, keyed by the list's native pointer.
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Items = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>>();
+
+        private System.Collections.Generic.List<T> Store
+        {
+            get
+            {
+                lock (Items)
+                {
+                    if (!Items.TryGetValue(Pointer, out var store)) Items[Pointer] = store = new System.Collections.Generic.List<T>();
+                    return store;
+                }
+            }
+        }
+
+        public int Count => Store.Count;
+
+        public T this[int index] { get => Store[index]; set => Store[index] = value; }
+
+        public void Add(T item) => Store.Add(item);
+
+        public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => Store.GetEnumerator();
+
         public class Enumerator : ValueType { public Enumerator(IntPtr pointer) : base(pointer) { } }
     }
 
@@ -262,7 +285,12 @@ namespace Il2CppSystem.Collections.Concurrent
 
 namespace Il2CppSystem.Text
 {
-    public class StringBuilder : Object { public StringBuilder(IntPtr pointer) : base(pointer) { } }
+    public class StringBuilder : Object
+    {
+        public StringBuilder(IntPtr pointer) : base(pointer) { }
+
+        public StringBuilder() : base() { }
+    }
     public class Encoding : Object { public Encoding(IntPtr pointer) : base(pointer) { } }
     public class UTF8Encoding : Encoding { public UTF8Encoding(IntPtr pointer) : base(pointer) { } }
 }
