@@ -73,7 +73,7 @@ namespace CapsuleLoverAccessibility.Diagnostics
 
             return new InteractionTraceEntry(
                 eventName,
-                SceneManager.GetActiveScene().name,
+                UnityEngine.SceneManagement.SceneManager.GetActiveScene().name,
                 Time.frameCount,
                 DateTime.Now,
                 ControlPathHelper.GetComponentTypeName(control),

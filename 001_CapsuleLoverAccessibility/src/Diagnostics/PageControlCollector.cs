@@ -15,6 +15,57 @@ namespace CapsuleLoverAccessibility.Diagnostics
         /// </summary>
         private const int MaxTextParts = 8;
 
+        /// <summary>
+        /// Lists every game control in a loaded scene, including inactive and disabled ones, with
+        /// its layer, focus, child texts, events and the label and image hints found near it.
+        /// </summary>
+        public static IReadOnlyList<ControlDumpEntry> Collect()
+        {
+            var entries = new List<ControlDumpEntry>();
+            // One snapshot and one candidate list are shared by all controls, so every control is
+            // classified and matched against the same scene state.
+            var layerSnapshot = LayerSnapshot.Create();
+            var labelCandidates = ControlLabelCandidateCollector.Collect(layerSnapshot);
+            var imageCandidates = ControlImageCandidateCollector.Collect(layerSnapshot);
+            var focusedPointer = GetFocusedPointer();
+
+            foreach (var control in Resources.FindObjectsOfTypeAll<SerializableControl>())
+            {
+                if (!ShouldInclude(control))
+                    continue;
+
+                var path = ControlPathHelper.GetPath(control.gameObject);
+                var active = control.gameObject.activeInHierarchy;
+                var layerInfo = layerSnapshot.GetLayerInfo(control.gameObject);
+                var clickable = control.TryCast<ClickableControl>();
+                var match = ControlLabelMatcher.Match(path, active, layerInfo.Name, layerInfo.ZOrder, layerInfo.SiblingIndex, labelCandidates);
+                entries.Add(new ControlDumpEntry(
+                    ControlPathHelper.GetComponentTypeName(control),
+                    path,
+                    active,
+                    control.enabled,
+                    layerInfo.Name,
+                    layerInfo.IsTopLayer,
+                    layerInfo.ZOrder,
+                    layerInfo.SiblingIndex,
+                    control._uid,
+                    control._typeId,
+                    clickable != null,
+                    control.TryCast<ButtonControl>() != null,
+                    focusedPointer != IntPtr.Zero && Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(control) == focusedPointer,
+                    ReadChildTextSummary(control.transform),
+                    clickable == null ? string.Empty : ControlEventSummarizer.ReadEventSummary(clickable),
+                    match.Label,
+                    match.Source,
+                    match.Confidence,
+                    match.Candidates,
+                    ControlLabelMatcher.FormatNativeTextCandidates(path, active, layerInfo.Name, layerInfo.ZOrder, layerInfo.SiblingIndex, labelCandidates),
+                    ControlImageCandidateMatcher.FormatNativeImageCandidates(path, active, layerInfo.Name, layerInfo.ZOrder, layerInfo.SiblingIndex, imageCandidates)));
+            }
+
+            return entries;
+        }
+
         private static bool ShouldInclude(Component? component)
         {
             if (component == null || component.gameObject == null)

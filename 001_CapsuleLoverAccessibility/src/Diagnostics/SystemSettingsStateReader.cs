@@ -54,6 +54,61 @@ internal static class SystemSettingsStateReader
     };
 
     /// <summary>
+    /// Lists the visible controls of the settings screen: those inside a labelled settings row or
+    /// showing settings text. Off that screen the list is empty.
+    /// </summary>
+    public static IReadOnlyList<SystemSettingsDumpEntry> Collect()
+    {
+        var entries = new List<SystemSettingsDumpEntry>();
+        var layerSnapshot = LayerSnapshot.Create();
+        var candidates = ControlLabelCandidateCollector.Collect(layerSnapshot);
+        var rows = BuildRowLabels(candidates);
+        var focusedPointer = GetFocusedPointer();
+
+        foreach (var control in Resources.FindObjectsOfTypeAll<SerializableControl>())
+        {
+            if (!ShouldInclude(control))
+            {
+                continue;
+            }
+
+            var path = ControlPathHelper.GetPath(control.gameObject);
+            var layerInfo = layerSnapshot.GetLayerInfo(control.gameObject);
+            var nativeText = ControlLabelMatcher.FormatNativeTextCandidates(
+                path,
+                control.gameObject.activeInHierarchy,
+                layerInfo.Name,
+                layerInfo.ZOrder,
+                layerInfo.SiblingIndex,
+                candidates);
+            var selectedText = SelectDiagnosticText(ReadChildTextSummary(control.transform), nativeText);
+            var row = FindRowLabel(path, rows);
+            if (row == null && !ContainsKnownSettingsText(selectedText))
+            {
+                continue;
+            }
+
+            var slider = control.TryCast<SliderControl>();
+            var checkbox = control.TryCast<CheckBoxControl>();
+            var clickable = control.TryCast<ClickableControl>();
+            entries.Add(new SystemSettingsDumpEntry(
+                path,
+                control._uid.ToString(),
+                ControlPathHelper.GetComponentTypeName(control),
+                focusedPointer != IntPtr.Zero && IL2CPP.Il2CppObjectBaseToPtr(control) == focusedPointer,
+                row?.Label ?? string.Empty,
+                ReadSliderValue(slider),
+                ReadSliderMin(slider),
+                ReadSliderMax(slider),
+                ReadCheckboxValue(checkbox),
+                selectedText,
+                clickable == null ? string.Empty : ControlEventSummarizer.ReadEventSummary(clickable)));
+        }
+
+        return entries;
+    }
+
+    /// <summary>
     /// Each row's path is the parent of its label's path. Sorting longest path first makes
     /// FindRowLabel pick the deepest matching row, e.g. "A/B/C" before "A/B".
     /// </summary>
