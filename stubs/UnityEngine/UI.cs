@@ -7,11 +7,29 @@ namespace UnityEngine
     public class Texture : Object
     {
         public Texture(IntPtr pointer) : base(pointer) { }
+
+        public virtual int width { get; set; }
+
+        public virtual int height { get; set; }
     }
 
     public class Texture2D : Texture
     {
         public Texture2D(IntPtr pointer) : base(pointer) { }
+
+        public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
+
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
+            : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Texture2D>.NativeClassPtr))
+        {
+            this.width = width;
+            this.height = height;
+        }
+
+        // No pixels are kept: reading leaves the texture as it is and the encoding is empty.
+        public void ReadPixels(Rect source, int destX, int destY) { }
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> EncodeToPNG() => new byte[0];
     }
 
     public class Sprite : Object
@@ -30,6 +48,17 @@ namespace UnityEngine.EventSystems
     public class UIBehaviour : MonoBehaviour
     {
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
+
+        // The engine's callbacks that UI components override; here they do nothing.
+        public virtual void OnEnable() { }
+
+        public virtual void OnDisable() { }
+
+        public virtual void OnDestroy() { }
+
+        public virtual void OnRectTransformDimensionsChange() { }
+
+        public virtual void OnTransformParentChanged() { }
     }
 
     public class EventSystem : UIBehaviour
@@ -63,6 +92,10 @@ namespace UnityEngine.UI
         public virtual Material material { get; set; }
 
         public virtual Texture mainTexture => null;
+
+        public virtual Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
+
+        public virtual void OnPopulateMesh(UnityEngine.UI.VertexHelper vh) { }
     }
 
     public class MaskableGraphic : Graphic
