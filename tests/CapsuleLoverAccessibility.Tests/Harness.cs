@@ -2,6 +2,7 @@
 // static), the log is collected, scenes are built on the engine stand-in, and values that only the
 // game's native code computes are supplied by Harmony prefixes (design.md).
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using BepInEx;
 using BepInEx.Logging;
 using HarmonyLib;
@@ -16,10 +17,12 @@ namespace CapsuleLoverAccessibility.Tests;
 
 public static class Plugin
 {
-    public static readonly Main Main;
+    public static Main Main { get; private set; }
     static readonly List<string> Lines = new();
 
-    static Plugin()
+    // Runs when the test assembly loads, before any test.
+    [ModuleInitializer]
+    internal static void Load()
     {
         var root = Directory.CreateTempSubdirectory("capsulelover-tests").FullName;
         Paths.GameRootPath = root;
