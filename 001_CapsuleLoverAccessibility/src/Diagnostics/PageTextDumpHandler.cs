@@ -35,6 +35,11 @@ namespace CapsuleLoverAccessibility.Diagnostics
             var dir = Path.Combine(BepInEx.Paths.BepInExRootPath, "diagnostics");
             Directory.CreateDirectory(dir);
             _dumpPath = Path.Combine(dir, "page-text-dump.log");
+            _lastHash = null;
+            _lastFrame = -1;
+            _hasPendingDump = false;
+            _pendingTrigger = null;
+            _pendingTriggerCount = 0;
             _initialized = true;
             _log.LogInfo("Page text dump diagnostics initialized: " + _dumpPath);
         }
