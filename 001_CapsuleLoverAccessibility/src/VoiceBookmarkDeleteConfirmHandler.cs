@@ -203,7 +203,7 @@ namespace CapsuleLoverAccessibility
                 // IsDeleteConfirmPath filters these out by requiring activeInHierarchy.
                 foreach (TextSpriteControl text in Resources.FindObjectsOfTypeAll<TextSpriteControl>())
                 {
-                    if (IsReadableText(text) && IsDeleteConfirmPath(text))
+                    if (IsReadableText(text) && IsDeleteConfirmPath((Component)text))
                     {
                         return text.Value.Trim();
                     }
