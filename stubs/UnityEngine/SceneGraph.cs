@@ -72,18 +72,6 @@ namespace UnityEngine
 
         private static bool IsActive(object o)
             => o is GameObject go ? go.activeInHierarchy : !(o is Component c) || c.gameObject == null || c.gameObject.activeInHierarchy;
-
-        public static T FindObjectOfType<T>() where T : Object => AllOfType<T>(false).FirstOrDefault();
-
-        // Copies nothing but the kind of object: a new one of the same type, with the same name.
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            var copy = Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(original.GetType()).GetProperty("NativeClassPtr").GetValue(null)));
-            copy.name = original.name;
-            return copy;
-        }
-
-        public static T[] FindObjectsOfType<T>() where T : Object => AllOfType<T>(false);
     }
 
     public sealed class GameObject : Object
@@ -109,8 +97,6 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public bool activeSelf => _activeSelf;
-
         public bool activeInHierarchy => _activeSelf && (_transform?.parent == null || _transform.parent.gameObject.activeInHierarchy);
 
         public void SetActive(bool value) => _activeSelf = value;
@@ -128,27 +114,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => Components.OfType<T>().FirstOrDefault();
 
-        public T[] GetComponents<T>() => Components.OfType<T>().ToArray();
-
-        public int GetComponentCount() => Components.Count;
-
-        public Component GetComponentAtIndex(int index) => Components[index];
-
-        public T GetComponentInChildren<T>() => GetComponentsInChildren<T>(false).FirstOrDefault();
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
-        {
-            var found = new List<T>();
-            void Walk(GameObject go)
-            {
-                if (!includeInactive && !go.activeInHierarchy) return;
-                found.AddRange(go.Components.OfType<T>());
-                foreach (var child in go.transform.Children) Walk(child.gameObject);
-            }
-            Walk(this);
-            return found.ToArray();
-        }
-
         public T GetComponentInParent<T>()
         {
             for (var t = _transform; t != null; t = t.parent)
@@ -158,9 +123,6 @@ namespace UnityEngine
             }
             return default;
         }
-
-        public static GameObject Find(string name)
-            => AllOfType<GameObject>(false).FirstOrDefault(go => go.name == name);
     }
 
     public class Component : Object
@@ -181,13 +143,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() => _gameObject == null ? default : _gameObject.GetComponent<T>();
 
-        public T[] GetComponents<T>() => _gameObject == null ? Array.Empty<T>() : _gameObject.GetComponents<T>();
-
         public T GetComponentInParent<T>() => _gameObject == null ? default : _gameObject.GetComponentInParent<T>();
-
-        public T GetComponentInChildren<T>() => _gameObject == null ? default : _gameObject.GetComponentInChildren<T>();
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => _gameObject == null ? Array.Empty<T>() : _gameObject.GetComponentsInChildren<T>(includeInactive);
     }
 
     public class Transform : Component
@@ -208,20 +164,7 @@ namespace UnityEngine
             _parent?.Children.Add(this);
         }
 
-        public int childCount => Children.Count;
-
-        public Transform GetChild(int index) => Children[index];
-
         public int GetSiblingIndex() => _parent == null ? 0 : _parent.Children.IndexOf(this);
-
-        public Transform Find(string n) => Children.FirstOrDefault(c => c.name == n);
-
-        public Transform root => _parent == null ? this : _parent.root;
-
-        public Vector3 position { get; set; }
-
-        // Unity's Transform enumerates its children.
-        public System.Collections.IEnumerator GetEnumerator() => Children.ToArray().GetEnumerator();
     }
 
     public class Behaviour : Component
@@ -233,8 +176,6 @@ namespace UnityEngine
         public Behaviour() : base() { }
 
         public bool enabled { get => _enabled; set => _enabled = value; }
-
-        public bool isActiveAndEnabled => _enabled && gameObject != null && gameObject.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
@@ -260,16 +201,6 @@ namespace UnityEngine
     public static class Time
     {
         public static int frameCount { get; internal set; }
-
-        public static float deltaTime => 1f / 60f;
-
-        public static float unscaledDeltaTime => 1f / 60f;
-
-        public static float time => frameCount / 60f;
-
-        public static float realtimeSinceStartup => frameCount / 60f;
-
-        public static float unscaledTime => frameCount / 60f;
     }
 
     public static class Input
@@ -279,8 +210,6 @@ namespace UnityEngine
         public static bool GetKeyDown(KeyCode key) => Pressed.Contains(key);
 
         public static bool GetKey(KeyCode key) => Pressed.Contains(key);
-
-        public static bool GetKeyUp(KeyCode key) => false;
     }
 
     // Stand-in only: the host's frame loop. Each frame runs Start once and Update on every live

@@ -27,7 +27,5 @@ namespace UnityEngine.Events
         public UnityEvent(IntPtr pointer) : base(pointer) { }
 
         public void AddListener(UnityAction<T0> call) => _listeners.Add(call);
-
-        public void RemoveListener(UnityAction<T0> call) => _listeners.Remove(call);
     }
 }

@@ -15,8 +15,6 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
-
-        public bool isDone => true;
     }
 
     public class ResourceRequest : AsyncOperation
@@ -34,8 +32,6 @@ namespace UnityEngine
     public class AssetBundleCreateRequest : AsyncOperation
     {
         public AssetBundleCreateRequest(IntPtr pointer) : base(pointer) { }
-
-        public AssetBundle assetBundle => null;
     }
 
     public class CustomYieldInstruction : Il2CppSystem.Object
@@ -232,15 +228,6 @@ namespace UnityEngine
         DontUnloadUnusedAsset = 32,
         DontSave = 52,
         HideAndDontSave = 61
-    }
-
-    public enum TextureFormat
-    {
-        Alpha8 = 1,
-        ARGB4444 = 2,
-        RGB24 = 3,
-        RGBA32 = 4,
-        ARGB32 = 5
     }
 
     public struct LayerMask

@@ -7,29 +7,11 @@ namespace UnityEngine
     public class Texture : Object
     {
         public Texture(IntPtr pointer) : base(pointer) { }
-
-        public virtual int width { get; set; }
-
-        public virtual int height { get; set; }
     }
 
     public class Texture2D : Texture
     {
         public Texture2D(IntPtr pointer) : base(pointer) { }
-
-        public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
-
-        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
-            : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Texture2D>.NativeClassPtr))
-        {
-            this.width = width;
-            this.height = height;
-        }
-
-        // No pixels are kept: reading leaves the texture as it is and the encoding is empty.
-        public void ReadPixels(Rect source, int destX, int destY) { }
-
-        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> EncodeToPNG() => new byte[0];
     }
 
     public class Sprite : Object

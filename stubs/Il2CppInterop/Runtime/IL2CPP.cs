@@ -123,12 +123,7 @@ namespace Il2CppInterop.Runtime
 
     public class Il2CppException : Exception
     {
-        public IntPtr NativeException { get; }
-
-        public Il2CppException(IntPtr exception) : base("Il2Cpp exception " + exception)
-        {
-            NativeException = exception;
-        }
+        public Il2CppException(IntPtr exception) : base("Il2Cpp exception " + exception) { }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {
