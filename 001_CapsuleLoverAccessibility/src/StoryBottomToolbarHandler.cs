@@ -128,12 +128,13 @@ internal static class StoryBottomToolbarHandler
         if (result.Action == StoryBottomToolbarNavigationAction.Submit)
         {
             var button = FindRuntimeButton(result.EventName, buttons);
+            _lastAnnouncement = string.Empty;
             Submit(button);
             return;
         }
 
-        // Clearing the last announcement means re-entering the toolbar speaks the first button
-        // again, even if it was the last one spoken.
+        // Clearing the last announcement on Exit, as on Submit, means re-entering the toolbar
+        // speaks the first button again, even if it was the last one spoken.
         if (result.Action == StoryBottomToolbarNavigationAction.Exit)
             _lastAnnouncement = string.Empty;
     }

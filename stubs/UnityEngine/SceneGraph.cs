@@ -205,22 +205,26 @@ namespace UnityEngine
 
     public static class Input
     {
-        internal static readonly HashSet<KeyCode> Pressed = new HashSet<KeyCode>();
+        internal static readonly HashSet<KeyCode> Held = new HashSet<KeyCode>();
+        internal static readonly HashSet<KeyCode> HeldBefore = new HashSet<KeyCode>();
 
-        public static bool GetKeyDown(KeyCode key) => Pressed.Contains(key);
+        public static bool GetKeyDown(KeyCode key) => Held.Contains(key) && !HeldBefore.Contains(key);
 
-        public static bool GetKey(KeyCode key) => Pressed.Contains(key);
+        public static bool GetKey(KeyCode key) => Held.Contains(key);
     }
 
     // Stand-in only: the host's frame loop. Each frame runs Start once and Update on every live
-    // MonoBehaviour; the keys given are down for that frame (until the next one).
+    // MonoBehaviour; the keys given are held in that frame, and pressed in it where the frame
+    // before did not hold them.
     public static class PlayerLoopStandIn
     {
-        public static void Frame(params KeyCode[] pressed)
+        public static void Frame(params KeyCode[] held)
         {
             Time.frameCount++;
-            Input.Pressed.Clear();
-            foreach (var key in pressed) Input.Pressed.Add(key);
+            Input.HeldBefore.Clear();
+            Input.HeldBefore.UnionWith(Input.Held);
+            Input.Held.Clear();
+            Input.Held.UnionWith(held);
             foreach (var behaviour in Object.AllOfType<MonoBehaviour>(false).Where(b => b.enabled))
             {
                 if (!behaviour.Started)

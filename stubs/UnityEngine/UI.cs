@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: the UI, TextMeshPro and event-system components the plugin reads,
 // with their text and selection kept as plain managed state.
 using System;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -47,7 +48,8 @@ namespace UnityEngine.EventSystems
     {
         public EventSystem(IntPtr pointer) : base(pointer) { }
 
-        public static EventSystem current { get; set; }
+        // The engine makes an enabled event system the current one.
+        public static EventSystem current => Object.AllOfType<EventSystem>(false).FirstOrDefault(system => system.enabled);
 
         public GameObject currentSelectedGameObject { get; private set; }
 

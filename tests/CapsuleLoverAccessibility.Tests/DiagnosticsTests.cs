@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 using BriviVan;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using InControl;
 using UnityEngine;
 using UnityEngine.UI;
@@ -105,6 +106,7 @@ public class DiagnosticsTests
         var input = new InputManager();
         input._joy2key = new[] { KeyCode.Z, KeyCode.X };
         input._joy2control = new[] { (InputControlType)19, (InputControlType)20 };
+        input._keyCodes = new Il2CppSystem.Array(new Il2CppStructArray<KeyCode>(new[] { KeyCode.Z, KeyCode.X, KeyCode.Return }).Pointer);
         scene.Add<Controller>("Controller")._inputMgr = input;
 
         InDebugMode(() =>
@@ -114,7 +116,7 @@ public class DiagnosticsTests
             Assert.Single(dump, "=== Input Binding Dump ===");
             Assert.Contains("trigger=InputManagerReady", dump);
             Assert.Contains("count=24", dump);
-            Assert.Contains("keyCodes=GetKeyCodes=null; _keyCodes=null", dump);
+            Assert.Contains("keyCodes=GetKeyCodes=null; _keyCodes=Il2CppSystem.Array length=3 rank=1 values=Z,X,Return", dump);
             Assert.Contains("joyKey=A unityKey=Z control=19", dump);
             Assert.Contains("joyKey=B unityKey=X control=20", dump);
             Assert.Contains("joyKey=Up unityKey=<empty> control=<empty>", dump);

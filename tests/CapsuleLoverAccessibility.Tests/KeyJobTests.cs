@@ -60,10 +60,11 @@ public class KeyJobTests
         return button;
     }
 
-    /// <summary>A frame with key down, then (nav) the game's HandleNavKey; what was spoken.</summary>
-    string[] Press(KeyCode key, bool nav = false)
+    /// <summary>A frame with the keys let go, one with key down (or still held), then (nav) the game's HandleNavKey; what was spoken.</summary>
+    string[] Press(KeyCode key, bool nav = false, bool held = false)
     {
         var mark = Plugin.Mark();
+        if (!held) PlayerLoopStandIn.Frame();
         PlayerLoopStandIn.Frame(key);
         if (nav) _input.HandleNavKey();
         return Plugin.Spoken(mark);
@@ -132,6 +133,9 @@ public class KeyJobTests
         Assert.Equal(new[] { "快速保存" }, Press(KeyCode.DownArrow, nav: true));
         Assert.False(_gameNavRan);
         Assert.Same(buttons["sbtn_qsave"], Focused.Last());
+        // A held arrow is kept from the game while the toolbar is active.
+        Assert.Empty(Press(KeyCode.DownArrow, nav: true, held: true));
+        Assert.False(_gameNavRan);
         Assert.Equal(new[] { "隐藏文本框" }, Press(KeyCode.LeftArrow, nav: true));
         Assert.Equal(new[] { "快速保存" }, Press(KeyCode.RightArrow, nav: true));
         Assert.Equal(new[] { "快速读取" }, Press(KeyCode.DownArrow, nav: true));
@@ -147,6 +151,10 @@ public class KeyJobTests
         Assert.False(Pressed(confirm: false));
         Assert.True(Pressed(confirm: false));
 
+        // A submit leaves too: entering again speaks the first button again.
+        Assert.Equal(new[] { "快速保存" }, Press(KeyCode.DownArrow, nav: true));
+        Assert.False(Pressed(confirm: true));
+        Assert.Same(buttons["sbtn_qsave"], Submitted.Last());
         Assert.Equal(new[] { "快速保存" }, Press(KeyCode.DownArrow, nav: true));
         Press(KeyCode.LeftArrow, nav: true);
         Assert.Equal(new[] { "菜单" }, Press(KeyCode.LeftArrow, nav: true));

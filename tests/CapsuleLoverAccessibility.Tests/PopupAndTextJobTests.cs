@@ -85,7 +85,7 @@ public class PopupAndTextJobTests
         Native.Supply(AccessTools.Method(typeof(PopupManager), nameof(PopupManager.IsShowing)), p => ((PopupManager)p)._exitPanel.activeInHierarchy);
         var yes = Button(scene, popup._exitPanel, null, "离开").gameObject;
         var no = Button(scene, popup._exitPanel, null, "留下").gameObject;
-        EventSystem.current = scene.Add<EventSystem>("EventSystem");
+        scene.Add<EventSystem>("EventSystem");
         EventSystem.current.SetSelectedGameObject(yes);
 
         Assert.Equal(new[] { "真的要离开吗？ 左右选择，确认或取消", "离开" }, Spoken(() => popup.ShowExitPopups(false)));

@@ -21,6 +21,8 @@ public class StartJobTests
     public void CtrlDSwitchesDiagnosticsOnAndOff()
     {
         var mark = Plugin.Mark();
+        // Held over two frames, Ctrl+D is one press.
+        PlayerLoopStandIn.Frame(KeyCode.LeftControl, KeyCode.D);
         PlayerLoopStandIn.Frame(KeyCode.LeftControl, KeyCode.D);
         PlayerLoopStandIn.Frame();
         Assert.Equal(new[] { "调试模式已开启" }, Plugin.Spoken(mark));
@@ -28,6 +30,7 @@ public class StartJobTests
 
         mark = Plugin.Mark();
         PlayerLoopStandIn.Frame(KeyCode.D);
+        PlayerLoopStandIn.Frame();
         PlayerLoopStandIn.Frame(KeyCode.RightControl, KeyCode.D);
         PlayerLoopStandIn.Frame();
         Assert.Equal(new[] { "调试模式已关闭" }, Plugin.Spoken(mark));

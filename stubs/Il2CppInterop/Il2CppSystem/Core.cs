@@ -78,6 +78,12 @@ namespace Il2CppSystem
     public class Array : Object
     {
         public Array(IntPtr pointer) : base(pointer) { }
+
+        public int Length => ArrayStore.ElementsOf(Pointer).Length;
+
+        public int Rank => ArrayStore.ElementsOf(Pointer).Rank;
+
+        public object GetValue(int index) => ArrayStore.ElementsOf(Pointer).GetValue(index);
     }
 
     public class WeakReference : Object

@@ -30,6 +30,13 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             }
         }
 
+        // The elements of any native array, as kept here; an array made with a length only holds nulls.
+        internal static Array ElementsOf(IntPtr ptr)
+        {
+            lock (Elements)
+                return Elements.TryGetValue(ptr, out var array) ? array : new object[Lengths.GetValueOrDefault(ptr)];
+        }
+
         internal static IntPtr Of<T>(T[] elements)
         {
             var ptr = NativeRuntime.NewObject(Il2CppClassPointerStore<T>.NativeClassPtr);
