@@ -1,4 +1,6 @@
-// The example host: does the plugin loader's part (design.md "The start") and no more.
+// The example host: does the plugin loader's part and no more. It points the loader's paths at a
+// folder, creates Main, calls Load(), runs a few frames, focuses one title-menu button as the game
+// would, and calls Unload().
 // The log goes to standard output through the loader stand-in, the speech through libSpeechHelper.
 using System.IO;
 using BepInEx;

@@ -1,6 +1,7 @@
 // The tests' part of the plugin loader: the plugin is loaded once per test run (its state is
 // static), the log is collected, scenes are built on the engine stand-in, and values that only the
-// game's native code computes are supplied by Harmony prefixes (design.md).
+// game's native code computes (a button's OnClick, a text sprite's Value) are supplied by Harmony
+// prefixes on those proxy members.
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using BepInEx;

@@ -11,13 +11,6 @@ namespace live2d
 		private static readonly IntPtr NativeMethodInfoPtr_draw_Public_Virtual_New_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_deleteTextures_Public_Virtual_New_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_getDrawParam_Public_Virtual_New_DrawParam_0;
-		private static readonly IntPtr NativeMethodInfoPtr_release_Public_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_setPartsActive_Public_Void_Boolean_0;
-		private static readonly IntPtr NativeMethodInfoPtr_getCanvasWidth_Public_Single_0;
-		private static readonly IntPtr NativeMethodInfoPtr_getCanvasHeight_Public_Single_0;
-		private static readonly IntPtr NativeMethodInfoPtr_isMotionFinished_Public_Boolean_0;
-		private static readonly IntPtr NativeMethodInfoPtr_setParamFloat_Public_Void_String_Single_0;
-		private static readonly IntPtr NativeMethodInfoPtr_addToParamFloat_Public_Void_String_Single_Single_0;
 
 		static ALive2DModel()
 		{
@@ -28,13 +21,6 @@ namespace live2d
 			NativeMethodInfoPtr_draw_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "draw", "System.Void");
 			NativeMethodInfoPtr_deleteTextures_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "deleteTextures", "System.Void");
 			NativeMethodInfoPtr_getDrawParam_Public_Virtual_New_DrawParam_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "getDrawParam", "live2d.DrawParam");
-			NativeMethodInfoPtr_release_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "release", "System.Void");
-			NativeMethodInfoPtr_setPartsActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "setPartsActive", "System.Void", "System.Boolean");
-			NativeMethodInfoPtr_getCanvasWidth_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "getCanvasWidth", "System.Single");
-			NativeMethodInfoPtr_getCanvasHeight_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "getCanvasHeight", "System.Single");
-			NativeMethodInfoPtr_isMotionFinished_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "isMotionFinished", "System.Boolean");
-			NativeMethodInfoPtr_setParamFloat_Public_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "setParamFloat", "System.Void", "System.String", "System.Single");
-			NativeMethodInfoPtr_addToParamFloat_Public_Void_String_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ALive2DModel>.NativeClassPtr, false, "addToParamFloat", "System.Void", "System.String", "System.Single", "System.Single");
 		}
 
 		public ALive2DModel(IntPtr pointer)
@@ -76,74 +62,6 @@ namespace live2d
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getDrawParam_Public_Virtual_New_DrawParam_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DrawParam>(result);
-		}
-
-		public unsafe void release()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe void setPartsActive(bool active)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&active);
-			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setPartsActive_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe float getCanvasWidth()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCanvasWidth_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public unsafe float getCanvasHeight()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_getCanvasHeight_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public unsafe bool isMotionFinished()
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_isMotionFinished_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public unsafe void setParamFloat(string paramID, float value)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.ManagedStringToIl2Cpp(paramID);
-			args[1] = (IntPtr)(&value);
-			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setParamFloat_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe void addToParamFloat(string paramID, float value, float weight)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.ManagedStringToIl2Cpp(paramID);
-			args[1] = (IntPtr)(&value);
-			args[2] = (IntPtr)(&weight);
-			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_addToParamFloat_Public_Void_String_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

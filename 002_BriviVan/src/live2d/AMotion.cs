@@ -9,8 +9,6 @@ namespace live2d
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_getDurationMSec_Public_Virtual_New_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_getLoopDurationMSec_Public_Virtual_New_Int32_0;
-		private static readonly IntPtr NativeMethodInfoPtr_setFadeIn_Public_Void_Int32_0;
-		private static readonly IntPtr NativeMethodInfoPtr_setFadeOut_Public_Void_Int32_0;
 
 		static AMotion()
 		{
@@ -19,8 +17,6 @@ namespace live2d
 			// No token is known for these, so they are looked up by name and signature.
 			NativeMethodInfoPtr_getDurationMSec_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AMotion>.NativeClassPtr, false, "getDurationMSec", "System.Int32");
 			NativeMethodInfoPtr_getLoopDurationMSec_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AMotion>.NativeClassPtr, false, "getLoopDurationMSec", "System.Int32");
-			NativeMethodInfoPtr_setFadeIn_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AMotion>.NativeClassPtr, false, "setFadeIn", "System.Void", "System.Int32");
-			NativeMethodInfoPtr_setFadeOut_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AMotion>.NativeClassPtr, false, "setFadeOut", "System.Void", "System.Int32");
 		}
 
 		public AMotion(IntPtr pointer)
@@ -47,26 +43,6 @@ namespace live2d
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getLoopDurationMSec_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
-		}
-
-		public unsafe void setFadeIn(int fadeInMsec)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&fadeInMsec);
-			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setFadeIn_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-
-		public unsafe void setFadeOut(int fadeOutMsec)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&fadeOutMsec);
-			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setFadeOut_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }
