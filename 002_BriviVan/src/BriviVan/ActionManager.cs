@@ -125,7 +125,7 @@ namespace BriviVan
             // it by uid.
             _actions.Add(action);
 
-            action.storageSetter.SetStorage(target, _controller);
+            action.storageSetter.SetStorage(target, controller);
             action.Enter();
         }
 
