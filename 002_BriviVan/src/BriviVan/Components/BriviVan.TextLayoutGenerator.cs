@@ -247,14 +247,14 @@ public sealed unsafe class TextLayoutGenerator : Il2CppSystem.ValueType
     }
 
     /// <summary>
-    /// Passes the context's object pointer in its by-reference slot.
+    /// Passes the context's unboxed data pointer in its by-reference slot.
     /// </summary>
     public void PostProcess(ref TextLayoutContext context)
     {
         IntPtr exception;
         var intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var value = stackalloc void*[1];
-        *value = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+        *value = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
         _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostProcess_Private_Void_byref_TextLayoutContext_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr), (void**)value, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
