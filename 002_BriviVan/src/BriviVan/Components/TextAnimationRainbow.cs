@@ -89,7 +89,7 @@ public class TextAnimationRainbow : TextAnimationBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(quad);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(quad));
 		// This calls the resolved method directly instead of looking up the virtual slot as Init
 		// does, so a native override of Process on a subclass is not reached through this wrapper.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Public_Virtual_Final_New_Boolean_byref_TextQuadInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
