@@ -90,8 +90,8 @@ namespace BriviVan
         {
             _flagSynced = true;
 
-            // StyleEx.ALWAYS_RUN is used as a bit index, turned into a one-bit mask for _styleEx.
-            i64 maskAlways = (i64)0b1 << (int)WinApi.StyleEx.ALWAYS_RUN;
+            // StyleEx.ALWAYS_RUN is already the mask for _styleEx.
+            i64 maskAlways = (i64)WinApi.StyleEx.ALWAYS_RUN;
 
             {
                 /// 参考ControllerExecutor中, 加载prologue.lua中初始化的menu表, 并创建菜单.
@@ -118,7 +118,7 @@ namespace BriviVan
                 }
             }
             // Opacity 0 when transparent, 255 otherwise.
-            WinApi.SetWindowOpacity(WinApi.HWND_DesktopTopMost, App._desktop._isTransparent ? (byte)0 : (byte)255);
+            WinApi.SetWindowOpacity(_hWnd, App._desktop._isTransparent ? (byte)0 : (byte)255);
         }
 
         /// <summary>
@@ -225,9 +225,12 @@ namespace BriviVan
                 var hWndTopMost = WinApi.GetParent(hWndDesktop);
                 WinApi.SetParent(hWndDesktop, hWndTopMost);
                 /// 现在设计分辨率应该已经定下来了, 确定展示区域大小
-                if (ReferenceResolution.x > rect.MonitorWidth && ReferenceResolution.y > rect.MonitorHeight)
+                if (ReferenceResolution.x <= rect.MonitorWidth && ReferenceResolution.y <= rect.MonitorHeight)
                 {
-                    _scaler.scaleFactor = App._desktop.ReferenceResolution[0] / App._controller.Window.Width;
+                    if (IsScalerEnabled)
+                    {
+                        _scaler.scaleFactor = App._desktop.ReferenceResolution[0] / App._controller.Window.Width;
+                    }
                 }
                 else
                 {
@@ -307,9 +310,9 @@ namespace BriviVan
             {
                 return _defaultProcPtr;
             }
-            // DefWindowProc runs for every message of this window before the checks below, so the
-            // early returns only change the value handed back.
-            IntPtr defaultProc = WinApi.DefWindowProc(hwnd, uMsg, wParam, lParam);
+            // The original window procedure runs for every message of this window before the
+            // checks below, so the early returns only change the value handed back.
+            IntPtr defaultProc = WinApi.CallWindowProc(_defaultProcPtr, hwnd, uMsg, wParam, lParam);
 
             // Until the app lifecycle check passes, every message gets only the default result.
             if (!App.CheckLifeCycle())
@@ -327,7 +330,7 @@ namespace BriviVan
             if (uMsg == (uint)WinApi.WinMsg.WM_COMMAND)
             {
                 var wParamI = wParam.ToInt64();
-                if ((wParamI & CUSTOM_NOTIFY_MENU_MASK) > 0)
+                if ((wParamI & CUSTOM_NOTIFY_MENU_MASK) == 0)
                 {
                     // The menu ID sits in the low word of wParam.
                     int id = (int)((wParamI) & 0xFFFF);
@@ -451,7 +454,7 @@ namespace BriviVan
                             // menu entry still has text. mi.text keeps the original empty string.
                             var realText = executor.GetCurrent().sArgs[1] == "" ? $"<{DateTime.Now.ToFileTime()}>" : executor.GetCurrent().sArgs[1];
                             // 带窗口后添加NVLM window标签的, 是窗口菜单
-                            mi.ID = executor.GetCurrent().iArgs[0] | (int)CUSTOM_NOTIFY_MENU;
+                            mi.ID = executor.GetCurrent().iArgs[0] + (int)CUSTOM_NOTIFY_MENU;
                             {
                                 var current = executor.GetCurrent();
                                 current.parentID = parentParentID;
@@ -476,7 +479,7 @@ namespace BriviVan
                         {
                             mi = new MenuItem();
                             _menus.Add(mi);
-                            mi.ID = executor.GetCurrent().iArgs[0] | (int)CUSTOM_NOTIFY_MENU;
+                            mi.ID = executor.GetCurrent().iArgs[0] + (int)CUSTOM_NOTIFY_MENU;
                             mi.parentID = executor.GetCurrent().parentID;
                             mi.type = WinApi.MenuItemType.MENU_GROUP;
                             mi.text = executor.GetCurrent().sArgs[1];
