@@ -42,49 +42,49 @@ public unsafe class IPrefabDataAdaptor : Il2CppObjectBase
     public virtual void add_OnCallFromScript(PrefabCallback value)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         System.IntPtr* param_ = stackalloc System.IntPtr[1];
         // A null handler is passed through as a zero pointer; how that is handled is left to the
         // native implementation.
         param_[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Virtual dispatch on the runtime object, since the interface method is abstract and only
         // the concrete class holds the body.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnCallFromScript_Public_Abstract_Virtual_New_add_Void_PrefabCallback_0), ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnCallFromScript_Public_Abstract_Virtual_New_add_Void_PrefabCallback_0), ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     public virtual void remove_OnCallFromScript(PrefabCallback value)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         System.IntPtr* param_ = stackalloc System.IntPtr[1];
         // Removal needs an equal delegate to the one added; a lambda converted again creates a new
         // native delegate, so keep the instance that was registered.
         param_[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnCallFromScript_Public_Abstract_Virtual_New_rem_Void_PrefabCallback_0), ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnCallFromScript_Public_Abstract_Virtual_New_rem_Void_PrefabCallback_0), ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public virtual void SendEvent(string name, ScriptDictionary param)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         System.IntPtr* param_ = stackalloc System.IntPtr[2];
         // The event name becomes a new native string; param may be null and is then sent as a zero
         // pointer.
         param_[0] = IL2CPP.ManagedStringToIl2Cpp(name);
         param_[1] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendEvent_Public_Abstract_Virtual_New_Void_String_ScriptDictionary_0), ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendEvent_Public_Abstract_Virtual_New_Void_String_ScriptDictionary_0), ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public virtual IScriptValue EvalScript(string name)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         System.IntPtr* param_ = stackalloc System.IntPtr[1];
         // The text to evaluate is passed as a native string; script errors come back through exc
         // and are raised on the next line.
         param_[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EvalScript_Public_Abstract_Virtual_New_IScriptValue_String_0), ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EvalScript_Public_Abstract_Virtual_New_IScriptValue_String_0), ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result is returned as null, so callers must handle a script that yields no value.
         return ret == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IScriptValue>(ret);
