@@ -52,11 +52,11 @@ namespace BriviVan
         /// </summary>
         public static unsafe void Save(Il2CppSystem.IO.Stream stream, BriviVan.L2DMotionAction obj, Wire.SerializerSession session)
         {
-            System.IntPtr exc;
+            System.IntPtr exc = default;
             // Arguments go in parameter order into a three-slot stack array; the instance pointer
             // is Zero because the method is static. A native exception is rethrown here as a
             // managed one.
-            System.IntPtr* ptr = stackalloc System.IntPtr[3]; ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Static_Void_Stream_L2DMotionAction_SerializerSession_0, System.IntPtr.Zero, (void**)ptr, out exc);Il2CppException.RaiseExceptionIfNecessary(exc);
+            System.IntPtr* ptr = stackalloc System.IntPtr[3]; ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Static_Void_Stream_L2DMotionAction_SerializerSession_0, System.IntPtr.Zero, (void**)ptr, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         /// <summary>
@@ -65,10 +65,10 @@ namespace BriviVan
         /// </summary>
         public static unsafe BriviVan.L2DMotionAction Load(Il2CppSystem.IO.Stream stream, BriviVan.L2DMotionAction obj, Wire.DeserializerSession session)
         {
-            System.IntPtr exc;
+            System.IntPtr exc = default;
             // A non-null result goes through the object pool, so an existing wrapper for the same
             // native object may be returned rather than a new one.
-            System.IntPtr* ptr = stackalloc System.IntPtr[3]; ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_L2DMotionAction_Stream_L2DMotionAction_DeserializerSession_0, System.IntPtr.Zero, (void**)ptr, out exc);Il2CppException.RaiseExceptionIfNecessary(exc);return returnedException == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BriviVan.L2DMotionAction>(returnedException);
+            System.IntPtr* ptr = stackalloc System.IntPtr[3]; ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(obj);ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(session);System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_L2DMotionAction_Stream_L2DMotionAction_DeserializerSession_0, System.IntPtr.Zero, (void**)ptr, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc);return returnedException == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<BriviVan.L2DMotionAction>(returnedException);
         }
         
         // Constructors
@@ -77,8 +77,8 @@ namespace BriviVan
             // The native object is already allocated by the chained constructor; this call runs
             // its parameterless native constructor, which takes no arguments, hence the null
             // argument array.
-            System.IntPtr exc;
-            System.IntPtr* ptr = null; System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);Il2CppException.RaiseExceptionIfNecessary(exc);
+            System.IntPtr exc = default;
+            System.IntPtr* ptr = null; System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         // Override: FinishInternal
@@ -88,10 +88,10 @@ namespace BriviVan
                 // Throws if this wrapper no longer has a native object, before any dispatch is
                 // attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr exc_local;
+                System.IntPtr exc_local = default;
                 // The method is resolved against the object's runtime class, so a native subclass
                 // override runs instead of this class's own body.
-                System.IntPtr* ptr = null; System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FinishInternal_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc_local);Il2CppException.RaiseExceptionIfNecessary(exc_local);
+                System.IntPtr* ptr = null; System.IntPtr returnedException = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FinishInternal_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc_local);Il2CppException.RaiseExceptionIfNecessary(exc_local);
             }
         }
         
