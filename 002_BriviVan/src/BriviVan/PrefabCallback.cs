@@ -39,7 +39,7 @@ public sealed unsafe class PrefabCallback : Il2CppSystem.MulticastDelegate
     public IScriptValue Invoke(IPrefabDataAdaptor sender, string reason, IScriptValue param)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         // Native invoke takes an array of argument pointers in declaration order, so the slot
         // order must match sender, reason, param.
         System.IntPtr* param_ = stackalloc System.IntPtr[3];
@@ -50,7 +50,7 @@ public sealed unsafe class PrefabCallback : Il2CppSystem.MulticastDelegate
         param_[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
         // Called through the fixed handle with no virtual lookup, because a sealed delegate type
         // has no overrides to resolve.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_IScriptValue_IPrefabDataAdaptor_String_IScriptValue_0, ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_IScriptValue_IPrefabDataAdaptor_String_IScriptValue_0, ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero return means the script produced null; otherwise the pooled wrapper for that
         // native object is reused or created.
@@ -59,7 +59,7 @@ public sealed unsafe class PrefabCallback : Il2CppSystem.MulticastDelegate
     public Il2CppSystem.IAsyncResult BeginInvoke(IPrefabDataAdaptor sender, string reason, IScriptValue param, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         // Five slots: the three invoke arguments followed by the async callback and the state
         // object.
         System.IntPtr* param_ = stackalloc System.IntPtr[5];
@@ -68,17 +68,17 @@ public sealed unsafe class PrefabCallback : Il2CppSystem.MulticastDelegate
         param_[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
         param_[3] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         param_[4] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IPrefabDataAdaptor_String_IScriptValue_AsyncCallback_Object_0, ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_IPrefabDataAdaptor_String_IScriptValue_AsyncCallback_Object_0, ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(ret);
     }
     public IScriptValue EndInvoke(Il2CppSystem.IAsyncResult result)
     {
         System.IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr exc;
+        System.IntPtr exc = System.IntPtr.Zero;
         System.IntPtr* param_ = stackalloc System.IntPtr[1];
         param_[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IScriptValue_IAsyncResult_0, ptr, (void**)param_, out exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IScriptValue_IAsyncResult_0, ptr, (void**)param_, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ret == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IScriptValue>(ret);
     }
