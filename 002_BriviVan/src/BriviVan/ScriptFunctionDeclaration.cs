@@ -20,10 +20,10 @@ namespace BriviVan
         {
             this.id = new ScriptIdentifier();
             this.id.Load(val[1]);
-            this._params = ScriptAST.LoadArray(val[2], delegate
+            this._params = ScriptAST.LoadArray(val[2], v =>
             {
                 ScriptIdentifier scriptIdentifier = new ScriptIdentifier();
-                scriptIdentifier.Load(val[1]);
+                scriptIdentifier.Load(v);
                 return scriptIdentifier;
             });
             this.body = ScriptAST.LoadAST(val[3]);
