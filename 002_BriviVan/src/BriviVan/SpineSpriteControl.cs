@@ -565,7 +565,12 @@ namespace BriviVan
 			{
 				// An unresolved name is first started on track 1 at time scale 1, and its
 				// resulting name is used.
-				animationName = objAutocast.StartAnimation(animation, objAutocast.IsLoop, 1, 1f).Animation.Name;
+				Spine.TrackEntry startedEntry = objAutocast.StartAnimation(animation, objAutocast.IsLoop, 1, 1f);
+				if (startedEntry == null)
+				{
+					return Controller.ExceptionInvalidArgument("spine.speed");
+				}
+				animationName = startedEntry.Animation.Name;
 			}
 			SkeletonDataAsset asset = VNMaster.Instance.PoolMaster.GetAsset<SkeletonDataAsset>(animationName, objAutocast._file);
 			if (asset == null)
@@ -607,7 +612,7 @@ namespace BriviVan
 			if (!string.IsNullOrEmpty(animationName))
 			{
 				objAutocast.StopAnimation(1, false);
-				objAutocast.StartAnimation(animationName, loop, 1, objAutocast._timescale);
+				objAutocast.StartAnimation(animation, loop, 1, objAutocast._timescale);
 			}
 			else
 			{
