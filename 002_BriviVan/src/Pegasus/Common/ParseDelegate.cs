@@ -34,9 +34,9 @@ public sealed class ParseDelegate<T> : Il2CppSystem.MulticastDelegate
         })).TypeHandle.value);
         // The tokens continue directly after ListNode<T>'s range and are tied to the same assembly
         // build. Invoke, BeginInvoke and EndInvoke are resolved, but no wrappers call them.
-        NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665588u);
-        NativeMethodInfoPtr_Invoke_Public_Virtual_New_IParseResult_1_T_byref_Cursor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665589u);
-        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Cursor_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665590u);
-        NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IParseResult_1_T_byref_Cursor_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665591u);
+        NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665588);
+        NativeMethodInfoPtr_Invoke_Public_Virtual_New_IParseResult_1_T_byref_Cursor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665589);
+        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_Cursor_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665590);
+        NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_IParseResult_1_T_byref_Cursor_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ParseDelegate<T>>.NativeClassPtr, 100665591);
     }
 }
