@@ -12,12 +12,12 @@ namespace live2d
 			// The unused call only enforces a live native object, throwing before any lookup is
 			// attempted on a released or null pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// The method is resolved against the object's runtime class each call, so an override
 			// in the compiled game runs rather than this base entry.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DrawParamDrawMeshNow.NativeMethodInfoPtr_releaseDrawParam_testImpl_Public_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
-			// Any exception thrown inside the game code comes back through this out pointer and is
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			// Any exception thrown inside the game code comes back through this ref pointer and is
 			// rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -25,42 +25,42 @@ namespace live2d
 		public unsafe override void setupDraw()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DrawParamDrawMeshNow.NativeMethodInfoPtr_setupDraw_Public_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe override void setZeroZ(Il2CppStructArray<Vector3> arr)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			// One-slot argument block for the native invoke; it holds the array's native pointer,
 			// which is zero when arr is null.
 			IntPtr* arg = stackalloc IntPtr[1];
 			*arg = IL2CPP.Il2CppObjectBaseToPtr(arr);
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DrawParamDrawMeshNow.NativeMethodInfoPtr_setZeroZ_Protected_Virtual_Void_Il2CppStructArray_1_Vector3_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe override void drawLast()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DrawParamDrawMeshNow.NativeMethodInfoPtr_drawLast_Public_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe virtual Il2CppSystem.Nullable<Matrix4x4> getClipMatrix()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exception;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DrawParamDrawMeshNow.NativeMethodInfoPtr_getClipMatrix_Public_Virtual_New_Nullable_1_Matrix4x4_0);
 			// The native result is a boxed nullable, wrapped here without checking for a value;
 			// callers must test HasValue before reading the matrix.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<Matrix4x4>(result);
 		}
