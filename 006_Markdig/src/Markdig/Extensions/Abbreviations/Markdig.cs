@@ -168,7 +168,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// These structs only register their native class pointer. The size in each nested type's name
     /// is what the native side uses, and these structs declare no fields of their own.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6")]
     public struct ValueTypeNInternalSealed0
     {
@@ -182,7 +182,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 10)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=10")]
     public struct ValueTypeNInternalSealed1
     {
@@ -192,7 +192,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12")]
     public struct ValueTypeNInternalSealed2
     {
@@ -202,7 +202,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 128)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=128")]
     public struct ValueTypeNInternalSealed3
     {
