@@ -104,7 +104,7 @@ public class TaskListInlineParser : InlineParser
 		// A null processor becomes a zero pointer, while slice must be non-null or the call throws
 		// before reaching native code.
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(processor);
-		arguments[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);
+		arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Match_Public_Virtual_Boolean_InlineProcessor_byref_StringSlice_0);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
