@@ -33,23 +33,22 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
         internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_InsertBefore_Public_Boolean_T_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
-    private sealed class MethodInfoStoreGeneric_Find_Public_TItem_0
+    private sealed class MethodInfoStoreGeneric_Find_Public_TItem_0<TItem>
     {
-        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Find_Public_TItem_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Find_Public_TItem_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TItem>.NativeClassPtr)) }))));
     }
     /// <summary>
-    /// Returns the native result of Find for TItem, converted to a managed TItem. The store is read
-    /// from OrderedList of TItem, so the instantiation is made over TItem rather than over this
-    /// list's T.
+    /// Returns the native result of Find for TItem, converted to a managed TItem. The store is closed
+    /// over TItem, so this list's method is instantiated with TItem as its type argument.
     /// </summary>
     public unsafe TItem Find<TItem>() where TItem : T
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception;
         IntPtr* __args = null;
-        // Reading the store through OrderedList of TItem also triggers that closed type's static
-        // constructor, which resolves its own class pointer and tokens.
-        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OrderedList<TItem>.MethodInfoStoreGeneric_Find_Public_TItem_0.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        // Reading the store triggers its static initializer, which closes this list's Find over
+        // TItem.
+        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Find_Public_TItem_0<TItem>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TItem>(__retval, false, true);
     }
@@ -68,9 +67,9 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
     private static readonly IntPtr NativeMethodInfoPtr_TryFind_Public_Boolean_byref_TItem_0;
     private static readonly IntPtr NativeMethodInfoPtr_FindExact_Public_TItem_0;
 
-    private sealed class MethodInfoStoreGeneric_FindExact_Public_TItem_0
+    private sealed class MethodInfoStoreGeneric_FindExact_Public_TItem_0<TItem>
     {
-        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindExact_Public_TItem_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FindExact_Public_TItem_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TItem>.NativeClassPtr)) }))));
     }
     /// <summary>
     /// Same call shape as Find, but aimed at the native FindExact method.
@@ -80,14 +79,14 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception;
         IntPtr* __args = null;
-        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OrderedList<TItem>.MethodInfoStoreGeneric_FindExact_Public_TItem_0.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FindExact_Public_TItem_0<TItem>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TItem>(__retval, false, true);
     }
 
-    private sealed class MethodInfoStoreGeneric_AddIfNotAlready_Public_Void_0
+    private sealed class MethodInfoStoreGeneric_AddIfNotAlready_Public_Void_0<TItem>
     {
-        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddIfNotAlready_Public_Void_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddIfNotAlready_Public_Void_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TItem>.NativeClassPtr)) }))));
     }
     /// <summary>
     /// The constraints mirror the native declaration: TItem must be a class assignable to T with a
@@ -98,7 +97,7 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception;
         IntPtr* __args = null;
-        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OrderedList<TItem>.MethodInfoStoreGeneric_AddIfNotAlready_Public_Void_0.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddIfNotAlready_Public_Void_0<TItem>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -111,9 +110,9 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
     private static readonly IntPtr NativeMethodInfoPtr_InsertAfter_Public_Boolean_T_0;
     private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_0;
 
-    private sealed class MethodInfoStoreGeneric_Contains_Public_Boolean_0
+    private sealed class MethodInfoStoreGeneric_Contains_Public_Boolean_0<TItem>
     {
-        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Contains_Public_Boolean_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+        internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Contains_Public_Boolean_0, Il2CppClassPointerStore<OrderedList<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new [] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TItem>.NativeClassPtr)) }))));
     }
     /// <summary>
     /// The native method returns a boxed bool, which is unboxed and read directly.
@@ -123,7 +122,7 @@ public class OrderedList<T> : Il2CppSystem.Collections.Generic.List<T>
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr __exception;
         IntPtr* __args = null;
-        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OrderedList<TItem>.MethodInfoStoreGeneric_Contains_Public_Boolean_0.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Contains_Public_Boolean_0<TItem>.Pointer, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // Assumes a non-null boxed result; a zero pointer here is passed straight into the unbox
         // call.
