@@ -25,10 +25,10 @@ namespace Markdig.Parsers
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint val;
+                nint val = default;
                 nint* val2 = stackalloc nint[1];
                 *val2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_TryParseAttributes_Public_Abstract_Virtual_New_set_Void_TryParseAttributesDelegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_TryParseAttributes_Public_Abstract_Virtual_New_set_Void_TryParseAttributesDelegate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, ref val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
         }
