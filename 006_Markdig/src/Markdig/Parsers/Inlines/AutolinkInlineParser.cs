@@ -53,8 +53,8 @@ namespace Markdig.Parsers.Inlines
         public override bool Match(Markdig.Parsers.InlineProcessor processor, ref Markdig.Helpers.StringSlice slice)
         {
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(processor);
-            var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);
-            var __args = stackalloc void*[2] { &__arg0, &__arg1 };
+            var __arg1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
+            var __args = stackalloc void*[2] { &__arg0, (void*)__arg1 };
             IntPtr __exception;
             var __thisObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Dispatches virtually on the object's native class, so a native subclass's Match runs
