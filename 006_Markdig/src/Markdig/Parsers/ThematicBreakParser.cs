@@ -42,7 +42,7 @@ namespace Markdig.Parsers
         public override Markdig.Parsers.BlockState TryOpen(Markdig.Parsers.BlockProcessor processor)
         {
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(processor);
-            var __args = stackalloc void*[1] { &__arg0 };
+            var __args = stackalloc void*[1] { (void*)__arg0 };
             IntPtr __exception;
             var __thisObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Resolves the method against the object's own native class, so a native override runs
