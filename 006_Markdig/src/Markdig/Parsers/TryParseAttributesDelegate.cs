@@ -25,7 +25,7 @@ namespace Markdig.Parsers
             *val2 = IL2CPP.Il2CppObjectBaseToPtr(processor);
             // The slice goes through the not-null conversion, so a null slice throws before the
             // call is made, whereas null processor or block become zero pointers.
-            val2[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);
+            val2[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
             val2[2] = IL2CPP.Il2CppObjectBaseToPtr(block);
             // Invoke is called directly, with no virtual lookup.
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_BlockProcessor_byref_StringSlice_IBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val2, out val);
