@@ -14,10 +14,10 @@ public static class LinkReferenceDefinitionExtensions
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(document);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(label);
-		IntPtr exception;
+		IntPtr exception = IntPtr.Zero;
 		// The instance pointer is zero because the native method is static. The args must follow
 		// its parameter order: document, then label.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LinkReferenceDefinitionExtensions.NativeMethodInfoPtr_ContainsLinkReferenceDefinition_Public_Static_Boolean_MarkdownDocument_String_0, IntPtr.Zero, (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LinkReferenceDefinitionExtensions.NativeMethodInfoPtr_ContainsLinkReferenceDefinition_Public_Static_Boolean_MarkdownDocument_String_0, IntPtr.Zero, (void**)args, ref exception);
 		// Checked before unboxing, so a native throw surfaces as a managed exception instead of
 		// the result being read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
