@@ -54,9 +54,10 @@ public class DictionarySerializerFactory : ValueSerializerFactory
         return new ValueSerializer((stream, session) =>
             {
                 var obj = Activator.CreateInstance(type);
-                // The dictionary is tracked before its entries are read, so entries that refer
-                // back to it can resolve to this instance.
-                session.TrackDeserializedObject(obj);
+                // When references are preserved, the dictionary is tracked before its entries are
+                // read, so entries that refer back to it can resolve to this instance.
+                if (preserveObjectReferences)
+                    session.TrackDeserializedObject(obj);
                 var count = ReadInt32Fast(stream);
                 for (var i = 0; i < count; i++)
                 {
@@ -67,12 +68,14 @@ public class DictionarySerializerFactory : ValueSerializerFactory
             },
             (stream, obj, session) =>
             {
+                if (preserveObjectReferences)
+                    session.TrackSerializedObject(obj);
                 var dict = (IDictionary) obj;
-                var elems = new ValueTuple<object, object>[dict.Keys.Count];
+                var elems = new object[dict.Keys.Count];
                 var i = 0;
                 foreach (DictionaryEntry item in dict)
                 {
-                    var v = new ValueTuple<object, object>(item.Key, item.Value);
+                    var v = Activator.CreateInstance(valueType, item.Key, item.Value);
                     elems[i] = v;
                     i++;
                 }
