@@ -99,12 +99,8 @@ namespace Wire.SerializerFactories
                 Int32Serializer.WriteValueImpl(stream, (int) countProperty.GetValue(enumerable), session);
                 foreach (var element in (IEnumerable)enumerable)
                 {
-                    // Unless the element type is a wire subtype, each element is written with a
-                    // variant marker ahead of it.
-                    if (!elementType.IsWireSubType())
-                        stream.WriteByte((byte) SerializationTypes.VARIANT);
-
-                    elementSerializer.WriteValue(stream, element, session);
+                    // Each element is written with its manifest ahead of it, as the reader expects.
+                    stream.WriteObject(element, elementType, elementSerializer, preserveObjectReferences, session);
                 }
             };
 
