@@ -28,7 +28,7 @@ namespace Markdig.Parsers
              var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(parsersArg);
              // Argument slots live on the stack and are valid only for the duration of this
              // invoke.
-             var __args = stackalloc void*[1] { &__arg0 };
+             var __args = stackalloc void*[1] { (void*)__arg0 };
              IntPtr __exception;
              IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_IEnumerable_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
              // Rethrows a native exception as a managed one. Without this, a failed constructor

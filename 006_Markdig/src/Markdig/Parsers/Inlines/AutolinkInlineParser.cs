@@ -27,7 +27,7 @@ namespace Markdig.Parsers.Inlines
         public AutolinkInlineParser(Markdig.Parsers.Inlines.AutolinkOptions options) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutolinkInlineParser>.NativeClassPtr))
         {
              var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(options);
-             var __args = stackalloc void*[1] { &__arg0 };
+             var __args = stackalloc void*[1] { (void*)__arg0 };
              IntPtr __exception;
              IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AutolinkOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
              Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -54,7 +54,7 @@ namespace Markdig.Parsers.Inlines
         {
             var __arg0 = IL2CPP.Il2CppObjectBaseToPtr(processor);
             var __arg1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
-            var __args = stackalloc void*[2] { &__arg0, (void*)__arg1 };
+            var __args = stackalloc void*[2] { (void*)__arg0, (void*)__arg1 };
             IntPtr __exception;
             var __thisObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Dispatches virtually on the object's native class, so a native subclass's Match runs
