@@ -528,7 +528,7 @@ public class WinApi : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Passes the native object behind lpWndClass; the ref itself is never reassigned here. The
+	/// Passes the value data inside lpWndClass's native object; the ref itself is never reassigned here. The
 	/// call fails before reaching native code when lpWndClass wraps no object. The result is read
 	/// as 16 bits, the width of the native return.
 	/// </summary>
@@ -536,7 +536,7 @@ public class WinApi : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(lpWndClass);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lpWndClass));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterClassEx_Private_Static_UInt16_byref_WNDCLASSEX_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -31,7 +31,7 @@ public class ITextLoopAnimation : Il2CppObjectBase
 	    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr num;
       IntPtr* intPtrPtr = stackalloc IntPtr[1];
-      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) quads);
+      *intPtrPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) quads));
       IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ITextLoopAnimation.NativeMethodInfoPtr_Process_Public_Abstract_Virtual_New_Boolean_byref_TextQuadInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out num);
       Il2CppException.RaiseExceptionIfNecessary(num);
       // The bool result is unboxed only after any native exception has been raised.

@@ -7,13 +7,13 @@ namespace Markdig.Helpers;
 public sealed class StringLine : Il2CppSystem.ValueType
 {
     /// <summary>
-    /// The slice is passed to the native constructor as a pointer to its boxed object, so a null
+    /// The slice is passed to the native constructor as a pointer to its unboxed value, so a null
     /// slice throws before any native call is made.
     /// </summary>
     public unsafe StringLine(ref StringSlice slice) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringLine>.NativeClassPtr))
     {
         IntPtr* ptr2 = stackalloc IntPtr[(int)1];
-        *ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);
+        *ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
         // The native constructor runs on the unboxed value inside this object, so the fields
         // written by it land in this wrapper's own storage rather than in a temporary copy.
         var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_byref_StringSlice_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out IntPtr ex);

@@ -36,9 +36,9 @@ public class InlineParser : ParserBase<InlineProcessor>
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)processor);
-		*(nint*)(ptr + 1) = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)slice);
-		// The slice is passed as a boxed object pointer rather than by reference, so changes the
-		// native Match makes to it are not copied back into the caller's slice.
+		*(nint*)(ptr + 1) = (nint)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)slice));
+		// The slice is passed as a pointer to its unboxed value, so changes the native Match makes
+		// to it land in the caller's slice.
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Match_Public_Abstract_Virtual_New_Boolean_InlineProcessor_byref_StringSlice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref intPtr);
 		// Any native exception is rethrown here before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -91,7 +91,7 @@ namespace Markdig.Extensions.Abbreviations
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(processor);
-                args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);
+                args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DocumentOnProcessInlinesBegin_b__0_Internal_Void_InlineProcessor_byref_StringSlice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }

@@ -60,7 +60,7 @@ public class MathInlineParser : InlineParser
 		// Two argument slots: the processor and then the slice.
 		System.IntPtr* intPtr = stackalloc System.IntPtr[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)processor);
-		*(System.IntPtr*)((nuint)(nint)intPtr + (nuint)1u * (nuint)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)slice);
+		*(System.IntPtr*)((nuint)(nint)intPtr + (nuint)1u * (nuint)sizeof(System.IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)slice));
 		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), Markdig.Extensions.Mathematics.MathInlineParser.NativeMethodInfoPtr_Match_Public_Virtual_Boolean_InlineProcessor_byref_StringSlice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native result is a boxed bool and is unboxed here; a failed call has already thrown

@@ -68,16 +68,15 @@ public sealed partial class GridTableState : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// The slice is passed as a pointer taken from its wrapper rather than copied onto the stack,
-	/// and the ref is never written back, so changes the native method makes to the slice are not
-	/// reflected in the caller's variable.
+	/// The slice is passed as a pointer to the value data inside its wrapper rather than copied onto
+	/// the stack, so changes the native method makes to the slice land in the caller's wrapper.
 	/// </summary>
 	public unsafe void AddLine(ref StringSlice line)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		nint* num = stackalloc nint[1];
-		*num = IL2CPP.Il2CppObjectBaseToPtrNotNull(line);
+		*num = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(line));
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLine_Public_Void_byref_StringSlice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -60,7 +60,7 @@ public class HtmlEntityParser : InlineParser
 		// processor, then slice.
 		IntPtr* intPtr = stackalloc IntPtr[(int)checked(unchecked((nuint)2u) * unchecked((nuint)sizeof(IntPtr)))];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)processor);
-		*(IntPtr*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)slice);
+		*(IntPtr*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)slice));
 		// The virtual method is resolved on the object's runtime class, so a native subclass that
 		// overrides Match has its override run instead of this class's method.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Match_Public_Virtual_Boolean_InlineProcessor_byref_StringSlice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var ptr);
@@ -159,7 +159,7 @@ public class LinkInlineParser : InlineParser
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr* intPtr = stackalloc IntPtr[(int)checked(unchecked((nuint)2u) * unchecked((nuint)sizeof(IntPtr)))];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)processor);
-		*(IntPtr*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)slice);
+		*(IntPtr*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)slice));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Match_Public_Virtual_Boolean_InlineProcessor_byref_StringSlice_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -170,7 +170,7 @@ public class LinkInlineParser : InlineParser
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr* intPtr = stackalloc IntPtr[(int)checked(unchecked((nuint)2u) * unchecked((nuint)sizeof(IntPtr)))];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inlineState);
-		*(IntPtr*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)text);
+		*(IntPtr*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)text));
 		// This is invoked without a virtual lookup, unlike Match.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryProcessLinkOrImage_Private_Boolean_InlineProcessor_byref_StringSlice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -191,7 +191,7 @@ public class LinkInlineParser : InlineParser
 		// Three slots are filled in the order text, inlineState, openParent. A null inlineState or
 		// openParent is passed as zero, while text must be non-null.
 		IntPtr* intPtr = stackalloc IntPtr[(int)checked(unchecked((nuint)3u) * unchecked((nuint)sizeof(IntPtr)))];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)text);
+		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)text));
 		*(nint*)((nint)intPtr + unchecked((nint)1u) * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)inlineState);
 		*(nint*)((nint)intPtr + unchecked((nint)2u) * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)openParent);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_LinkInline_byref_StringSlice_InlineProcessor_LinkDelimiterInline_0, IntPtr.Zero, (void**)intPtr, out var ptr);
