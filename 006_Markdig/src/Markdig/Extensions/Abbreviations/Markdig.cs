@@ -91,7 +91,7 @@ namespace Markdig.Extensions.Abbreviations
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* args = stackalloc IntPtr[2];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(processor);
-                args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(slice);
+                args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DocumentOnProcessInlinesBegin_b__0_Internal_Void_InlineProcessor_byref_StringSlice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -168,7 +168,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// These structs only register their native class pointer. The size in each nested type's name
     /// is what the native side uses, and these structs declare no fields of their own.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6")]
     public struct ValueTypeNInternalSealed0
     {
@@ -182,7 +182,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 10)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=10")]
     public struct ValueTypeNInternalSealed1
     {
@@ -192,7 +192,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 12)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12")]
     public struct ValueTypeNInternalSealed2
     {
@@ -202,7 +202,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 128)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=128")]
     public struct ValueTypeNInternalSealed3
     {
