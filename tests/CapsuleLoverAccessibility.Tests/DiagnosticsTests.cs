@@ -1,4 +1,4 @@
-// J18: the diagnostics written while debug mode is on (Ctrl+D), under <BepInEx root>/diagnostics, the
+// The diagnostics written while debug mode is on (Ctrl+D), under <BepInEx root>/diagnostics, the
 // exit-flow log lines, and the clearing of the previous files when debug mode is switched on.
 using System.Text.RegularExpressions;
 using BriviVan;
