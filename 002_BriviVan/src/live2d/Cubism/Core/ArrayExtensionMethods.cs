@@ -156,7 +156,7 @@ namespace Live2D.Cubism.Core
 
 		/// <summary>
 		/// These handles are static and readonly and are set by the static constructor in
-		/// ArrayExtensionMethods.2.cs. Every wrapper depends on them being non-zero when it is called.
+		/// ArrayExtensionMethods.StaticConstructors.cs. Every wrapper depends on them being non-zero when it is called.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_FindById_Public_Static_CubismParameter_Il2CppReferenceArray_1_CubismParameter_String_0;
 

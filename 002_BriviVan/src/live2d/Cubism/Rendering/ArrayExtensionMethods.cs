@@ -7,7 +7,7 @@ namespace Live2D.Cubism.Rendering
     public static partial class ArrayExtensionMethods
     {
         /// <summary>
-        /// Set by the static constructor in ArrayExtensionMethods.2.cs.
+        /// Set by the static constructor in ArrayExtensionMethods.StaticConstructor.cs.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_GetMeshRendererBounds_Public_Static_Bounds_Il2CppReferenceArray_1_CubismRenderer_0;
         public unsafe static UnityEngine.Bounds GetMeshRendererBounds(this Il2CppReferenceArray<CubismRenderer> self)
