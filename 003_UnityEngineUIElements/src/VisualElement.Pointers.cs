@@ -1,4 +1,4 @@
-// The header fragment of VisualElement (see VisualElement.cs and VisualElement.2.cs): class pointer,
+// The header fragment of VisualElement (see VisualElement.cs and VisualElement.NestedTypes.cs): class pointer,
 // method pointers looked up by name (no tokens are known for them), (IntPtr) constructor.
 using Il2CppInterop.Runtime;
 using System;
