@@ -3,7 +3,7 @@ using System;
 namespace ICSharpCode.SharpZipLib.Zip;
 
 // The header fragment of ZipFile: the field and method handles that static ZipFile() assigns
-// (in ICSharpCode.SharpZipLib.Zip.ZipFile.cs) and the other fragments read, and the (IntPtr)
+// (in ZipFile.StaticConstructor.cs) and the other fragments read, and the (IntPtr)
 // constructor that the public constructors chain into.
 public partial class ZipFile : Il2CppSystem.Object
 {
