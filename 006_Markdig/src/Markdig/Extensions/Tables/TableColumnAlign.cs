@@ -1,0 +1,9 @@
+namespace Markdig.Extensions.Tables
+{
+    public enum TableColumnAlign
+    {
+        Left = 0,
+        Center = 1,
+        Right = 2
+    }
+}
