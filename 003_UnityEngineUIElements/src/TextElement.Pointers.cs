@@ -1,4 +1,4 @@
-// The missing header fragment of TextElement (see TextElement.cs): class pointer, the method pointers
+// The header fragment of TextElement (see TextElement.cs): class pointer, the method pointers
 // its wrappers use, looked up by name (no tokens are known for them), (IntPtr) constructor.
 using Il2CppInterop.Runtime;
 using System;

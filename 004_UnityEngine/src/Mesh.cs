@@ -1,4 +1,4 @@
-// The missing fragment of UnityEngine.Mesh (see Mesh.Handles.cs): its class pointer, its (IntPtr)
+// The fragment of UnityEngine.Mesh (see Mesh.Handles.cs): its class pointer, its (IntPtr)
 // constructor and the nested delegate types of its injected entry points. Nothing in the project calls
 // those delegates (they are only the types of the *_InjectedDelegateField fields), so each is declared
 // with the one argument every injected instance entry point takes, the native self pointer.
