@@ -159,10 +159,9 @@ public partial class ZipFile : Il2CppSystem.Object
         *(IntPtr*)(void*)intPtr = IL2CPP.ManagedStringToIl2Cpp(fileName);
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ZipFile_String_0, 0, (void**)(IntPtr*)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = num;
         // A null result maps to null. Otherwise the pointer is wrapped through the object pool, as
         // for other reference results.
-        return (num == 0) ? null : Il2CppObjectPool.Get<ZipFile>(intPtr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<ZipFile>(num);
     }
 
     public static unsafe ZipFile Create(Il2CppSystem.IO.Stream outStream)
@@ -174,8 +173,7 @@ public partial class ZipFile : Il2CppSystem.Object
         // the native method.
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ZipFile_Stream_0, 0, (void**)(IntPtr*)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = num;
-        return (num == 0) ? null : Il2CppObjectPool.Get<ZipFile>(intPtr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<ZipFile>(num);
     }
 
     public unsafe bool IsStreamOwner
@@ -291,8 +289,7 @@ public partial class ZipFile : Il2CppSystem.Object
         // A name with no matching entry yields 0 from native code, which is returned as null here.
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntry_Public_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = num;
-        return (num == 0) ? null : Il2CppObjectPool.Get<ZipEntry>(intPtr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<ZipEntry>(num);
     }
 
     public unsafe Il2CppSystem.IO.Stream GetInputStream(ZipEntry entry)
@@ -303,8 +300,7 @@ public partial class ZipFile : Il2CppSystem.Object
         *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(entry);
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInputStream_Public_Stream_ZipEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint intPtr2 = num;
-        return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(intPtr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(num);
     }
 
     public unsafe INameTransform NameTransform
