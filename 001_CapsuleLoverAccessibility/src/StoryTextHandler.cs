@@ -69,8 +69,8 @@ namespace CapsuleLoverAccessibility
                 return false;
             }
 
-            var windowParent = textWindow.transform.parent.parent;
-            return windowParent != null && windowParent.GetComponent<BriviVan.Controller>() != null;
+            var windowGrandparent = textWindow.transform.parent.parent;
+            return windowGrandparent != null && windowGrandparent.GetComponent<BriviVan.Controller>() != null;
         }
     }
 }

@@ -102,10 +102,10 @@ namespace CapsuleLoverAccessibility
                 return string.Empty;
             }
 
-            var smshIndex = value.IndexOf(';');
-            if (smshIndex >= 0)
+            var semicolonIndex = value.IndexOf(';');
+            if (semicolonIndex >= 0)
             {
-                value = value.Substring(0, smshIndex).Trim();
+                value = value.Substring(0, semicolonIndex).Trim();
             }
 
             var atIndex = value.IndexOf('@');

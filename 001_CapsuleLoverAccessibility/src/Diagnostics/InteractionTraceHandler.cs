@@ -256,10 +256,10 @@ namespace CapsuleLoverAccessibility.Diagnostics
         /// </summary>
         public LayerInfo GetLayerInfo(GameObject gameObject)
         {
-            var sortableParent = gameObject.GetComponentInParent<SerializableControl>();
+            var parentControl = gameObject.GetComponentInParent<SerializableControl>();
             // zOrder comes from the nearest SerializableControl in the parents, which includes the
             // object itself. Without one, it is 0.
-            var zOrder = sortableParent != null ? sortableParent.zOrder : 0;
+            var zOrder = parentControl != null ? parentControl.zOrder : 0;
             var siblingIndex = gameObject.transform.GetSiblingIndex();
             if (IsChildOfAny(gameObject.transform, _popupLayers))
                 return new LayerInfo("popup", true, zOrder, siblingIndex);
@@ -270,7 +270,7 @@ namespace CapsuleLoverAccessibility.Diagnostics
             if (IsChildOfAny(gameObject.transform, _messageLayers))
                 return new LayerInfo("messageLayer", true, zOrder, siblingIndex);
 
-            if (sortableParent != null)
+            if (parentControl != null)
                 return new LayerInfo("control", false, zOrder, siblingIndex);
 
             return new LayerInfo("scene", false, zOrder, siblingIndex);
