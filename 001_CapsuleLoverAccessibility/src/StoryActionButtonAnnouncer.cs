@@ -54,10 +54,9 @@ namespace CapsuleLoverAccessibility
 
         internal static bool TryResolveLabel(string nativeImageCandidates, out string label)
         {
-            string ignoredResource;
             return TryResolveResource(
                 nativeImageCandidates,
-                out ignoredResource,
+                out _,
                 out label);
         }
 

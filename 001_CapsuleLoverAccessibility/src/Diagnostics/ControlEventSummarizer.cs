@@ -73,8 +73,7 @@ namespace CapsuleLoverAccessibility.Diagnostics
         {
             try
             {
-                var result = value.GetValueType();
-                return result.ToString();
+                return value.GetValueType().ToString();
             }
             catch (Exception ex)
             {

@@ -187,8 +187,7 @@ internal static class SaveLoadDiagnosticsHandler
     {
         try
         {
-            var value = control._typeId;
-            return value.ToString();
+            return control._typeId.ToString();
         }
         catch (Exception ex)
         {
