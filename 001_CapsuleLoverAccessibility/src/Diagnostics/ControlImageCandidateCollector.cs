@@ -72,8 +72,8 @@ namespace CapsuleLoverAccessibility.Diagnostics
                 var parts = new List<string>();
                 AddPart(parts, "file", control._file);
                 AddObjectNamePart(parts, "texture", control.GetTexture());
-                // The cast reaches the inner RawImage field declared on ClickableImageControl.
-                AddRawImageParts(parts, ((ClickableImageControl)control)._innerImage);
+                // The inner RawImage field is declared on ClickableImageControl.
+                AddRawImageParts(parts, control._innerImage);
                 AddImageCandidate(layers, candidates, control, "SpriteControl", parts);
             }
         }
@@ -91,7 +91,7 @@ namespace CapsuleLoverAccessibility.Diagnostics
 
                 var parts = new List<string>();
                 AddPart(parts, "file", control._file);
-                AddRawImageParts(parts, ((ClickableImageControl)control)._innerImage);
+                AddRawImageParts(parts, control._innerImage);
                 AddImageCandidate(layers, candidates, control, "SlicedSpriteControl", parts);
             }
         }
@@ -110,7 +110,7 @@ namespace CapsuleLoverAccessibility.Diagnostics
                 var parts = new List<string>();
                 AddPart(parts, "file", control._file);
                 AddStringArrayParts(parts, "files", control._files);
-                AddRawImageParts(parts, ((ClickableImageControl)control)._innerImage);
+                AddRawImageParts(parts, control._innerImage);
                 AddImageCandidate(layers, candidates, control, "AnimationControl", parts);
             }
         }
@@ -164,8 +164,8 @@ namespace CapsuleLoverAccessibility.Diagnostics
                 AddObjectNamePart(parts, "sprite", image.sprite);
                 // Graphic.material returns the default UI material when none is assigned, so most
                 // Images get a material part even without a sprite.
-                AddObjectNamePart(parts, "material", ((Graphic)image).material);
-                AddObjectNamePart(parts, "mainTexture", ((Graphic)image).mainTexture);
+                AddObjectNamePart(parts, "material", image.material);
+                AddObjectNamePart(parts, "mainTexture", image.mainTexture);
                 AddImageCandidate(layers, candidates, image, "Image", parts);
             }
         }
@@ -215,7 +215,7 @@ namespace CapsuleLoverAccessibility.Diagnostics
             }
 
             AddObjectNamePart(parts, "texture", rawImage.texture);
-            AddObjectNamePart(parts, "material", ((Graphic)rawImage).material);
+            AddObjectNamePart(parts, "material", rawImage.material);
         }
 
         private static void AddObjectNamePart(List<string> parts, string name, UnityEngine.Object? value)
