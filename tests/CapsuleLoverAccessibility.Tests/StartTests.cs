@@ -1,4 +1,4 @@
-// The jobs that run from the start: load announcement, Ctrl+D, title-menu focus, cleanup on Unload.
+// What runs from the start: load announcement, Ctrl+D, title-menu focus, cleanup on Unload.
 using BriviVan;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CapsuleLoverAccessibility.Tests;
 
-public class StartJobTests
+public class StartTests
 {
     [Fact]
     public void LoadSpeaksModLoaded()
@@ -78,7 +78,7 @@ public class StartJobTests
 }
 
 [Collection("Unload")]
-public class UnloadJobTests
+public class UnloadTests
 {
     [Fact]
     public void UnloadCleansUpOnceAndClosesSpeech()

@@ -1,4 +1,4 @@
-// The jobs that run when the game focuses a control: story action buttons, save/load slots, story
+// What runs when the game focuses a control: story action buttons, save/load slots, story
 // menu, history page buttons, system settings, voice bookmarks.
 using BriviVan;
 using HarmonyLib;
@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CapsuleLoverAccessibility.Tests;
 
-public class FocusJobTests
+public class FocusTests
 {
     readonly InputManager input = new();
 

@@ -1,4 +1,4 @@
-// The jobs on story text and popups: appended story text, the engine exit popup, the quit prompt
+// Story text and popups: appended story text, the engine exit popup, the quit prompt
 // (its exit_yes in a process of its own: the runtime cleanup ends the plugin for the process) and
 // the voice-bookmark delete confirmation.
 using System.Diagnostics;
@@ -11,7 +11,7 @@ using Xunit;
 
 namespace CapsuleLoverAccessibility.Tests;
 
-public class PopupAndTextJobTests
+public class PopupAndTextTests
 {
     // OnClick, IScriptValue.AsString() and TextSpriteControl.Value run native code: the test
     // supplies them per control.

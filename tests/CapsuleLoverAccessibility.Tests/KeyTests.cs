@@ -1,4 +1,4 @@
-// The jobs driven by keys: history reader, bottom toolbar, settings sliders, Delete on a voice bookmark row.
+// What keys drive: the history reader, bottom toolbar, settings sliders, Delete on a voice bookmark row.
 using BriviVan;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CapsuleLoverAccessibility.Tests;
 
-public class KeyJobTests
+public class KeyTests
 {
     // What native code would return: text sprite and script values by pointer, OnClick by control pointer.
     static readonly Dictionary<IntPtr, string> Strings = new();
@@ -17,13 +17,13 @@ public class KeyJobTests
     static bool _keyPressed, _gameNavRan;
     readonly InputManager _input = new();
 
-    static KeyJobTests()
+    static KeyTests()
     {
         var harmony = new Harmony("CapsuleLoverAccessibility.Tests.Keys");
-        harmony.Patch(AccessTools.Method(typeof(ButtonControl), nameof(ButtonControl.BriviVan_INavigatable_Submit)), postfix: new HarmonyMethod(typeof(KeyJobTests), nameof(OnSubmit)));
-        harmony.Patch(AccessTools.Method(typeof(ButtonControl), nameof(ButtonControl.BriviVan_INavigatable_Focus)), postfix: new HarmonyMethod(typeof(KeyJobTests), nameof(OnFocus)));
-        harmony.Patch(AccessTools.Method(typeof(InputManager), nameof(InputManager.HandleNavKey)), postfix: new HarmonyMethod(typeof(KeyJobTests), nameof(OnNavKey)));
-        harmony.Patch(AccessTools.Method(typeof(SliderControl), nameof(SliderControl.UpdateValue)), postfix: new HarmonyMethod(typeof(KeyJobTests), nameof(OnUpdateValue)));
+        harmony.Patch(AccessTools.Method(typeof(ButtonControl), nameof(ButtonControl.BriviVan_INavigatable_Submit)), postfix: new HarmonyMethod(typeof(KeyTests), nameof(OnSubmit)));
+        harmony.Patch(AccessTools.Method(typeof(ButtonControl), nameof(ButtonControl.BriviVan_INavigatable_Focus)), postfix: new HarmonyMethod(typeof(KeyTests), nameof(OnFocus)));
+        harmony.Patch(AccessTools.Method(typeof(InputManager), nameof(InputManager.HandleNavKey)), postfix: new HarmonyMethod(typeof(KeyTests), nameof(OnNavKey)));
+        harmony.Patch(AccessTools.Method(typeof(SliderControl), nameof(SliderControl.UpdateValue)), postfix: new HarmonyMethod(typeof(KeyTests), nameof(OnUpdateValue)));
     }
 
     static void OnSubmit(ButtonControl __instance) => Submitted.Add(__instance);
@@ -32,7 +32,7 @@ public class KeyJobTests
     // The game's native UpdateValue stores the value that its Value getter then reads.
     static void OnUpdateValue(SliderControl __instance, int value) => __instance._value = value;
 
-    public KeyJobTests()
+    public KeyTests()
     {
         Native.Supply(AccessTools.PropertyGetter(typeof(ClickableControl), nameof(ClickableControl.OnClick)), c => Events.GetValueOrDefault(Ptr(c)));
         Native.Supply(AccessTools.Method(typeof(IScriptValue), nameof(IScriptValue.AsString)), v => Strings.GetValueOrDefault(Ptr(v)));
