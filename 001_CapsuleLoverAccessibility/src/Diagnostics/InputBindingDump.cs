@@ -77,11 +77,11 @@ namespace CapsuleLoverAccessibility.Diagnostics
             {
                 // Always yields null after logging, so a throwing controller counts as "no input
                 // here" and the scan moves on to the next candidate.
-                return CreateErrorInputMarker(ex);
+                return LogGetInputFailure(ex);
             }
         }
 
-        private static BriviVan.InputManager CreateErrorInputMarker(Exception ex)
+        private static BriviVan.InputManager LogGetInputFailure(Exception ex)
         {
             Main.Logger?.LogWarning(
                 $"Input binding diagnostic could not call Controller.GetInput: {ex.GetType().Name}");
