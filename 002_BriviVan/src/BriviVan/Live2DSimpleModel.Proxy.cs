@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace BriviVan
 {
 	/// <summary>
-	/// Native Live2D model holder, as the proxies reach it; the plain Live2dSimpleModel.cs (the Live2D sample
+	/// Native Live2D model holder, as the proxies reach it; the plain Live2DSimpleModel.cs (the Live2D sample
 	/// framework) stays out of the build.
 	/// </summary>
 	public class Live2DSimpleModel : Il2CppSystem.Object
