@@ -54,10 +54,9 @@ namespace BriviVan {
                     Node cur = stack.Pop();
                     action(cur);
                     // Only children of expanded nodes are pushed, so collapsed branches are never
-                    // visited; leaf children are skipped and never reach the action.
+                    // visited; leaf children are pushed too and reach the action.
                     if (cur.expanded) {
                         foreach (Node node in cur.children) {
-                            if (node.IsLeaf) continue;
                             stack.Push(node);
                         }
                     }
