@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 
 namespace Live2D.Cubism.Framework.UserData;
 
@@ -9,7 +10,31 @@ namespace Live2D.Cubism.Framework.UserData;
 [Serializable]
 public partial class CubismUserDataBody : Il2CppSystem.ValueType
 {
-	public string Id { get; set; }
+	public unsafe string Id
+	{
+		get
+		{
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
+		}
+		set
+		{
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Id), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
 
-	public string Value { get; set; }
+	public unsafe string Value
+	{
+		get
+		{
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
+		}
+		set
+		{
+			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
 }
