@@ -15,6 +15,20 @@ namespace Il2CppSystem.Buffers
 
         private static readonly global::System.IntPtr NativeMethodInfoPtr_IndexOfAnyExcept_Public_Static_Int32_ReadOnlySpan_1_Char_SearchValues_1_Char_0;
 
+        private static readonly global::System.IntPtr NativeClassPtr;
+
+        static SearchValues()
+        {
+            // A static class can't be a type argument of Il2CppClassPointerStore, so the class
+            // pointer is kept here; no token is known, so the methods are looked up by signature.
+            NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Markdig.dll", "System.Buffers", "SearchValues");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Create_Public_Static_SearchValues_1_Char_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Create", "System.Buffers.SearchValues<System.Char>", "System.String");
+            NativeMethodInfoPtr_Create_Public_Static_SearchValues_1_Char_ReadOnlySpan_1_Char_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Create", "System.Buffers.SearchValues<System.Char>", "System.ReadOnlySpan<System.Char>");
+            NativeMethodInfoPtr_IndexOfAny_Public_Static_Int32_ReadOnlySpan_1_Char_SearchValues_1_Char_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IndexOfAny", "System.Int32", "System.ReadOnlySpan<System.Char>", "System.Buffers.SearchValues<System.Char>");
+            NativeMethodInfoPtr_IndexOfAnyExcept_Public_Static_Int32_ReadOnlySpan_1_Char_SearchValues_1_Char_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IndexOfAnyExcept", "System.Int32", "System.ReadOnlySpan<System.Char>", "System.Buffers.SearchValues<System.Char>");
+        }
+
         public static unsafe global::Il2CppSystem.Buffers.SearchValues<char> Create(global::System.String values)
         {
             System.IntPtr ex;

@@ -49,4 +49,19 @@ public static class LinkReferenceDefinitionExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_TryGetLinkReferenceDefinition_Public_Static_Boolean_MarkdownDocument_String_byref_LinkReferenceDefinition_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetLinkReferenceDefinitions_Public_Static_LinkReferenceDefinitionGroup_MarkdownDocument_Boolean_0;
+
+	private static readonly IntPtr NativeClassPtr;
+
+	static LinkReferenceDefinitionExtensions()
+	{
+		// A static class can't be a type argument of Il2CppClassPointerStore, so the class pointer
+		// is kept here; no token is known, so the methods are looked up by name and signature.
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Markdig.dll", "Markdig.Syntax", "LinkReferenceDefinitionExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeFieldInfoPtr_DocumentKey = IL2CPP.GetIl2CppField(NativeClassPtr, "DocumentKey");
+		NativeMethodInfoPtr_ContainsLinkReferenceDefinition_Public_Static_Boolean_MarkdownDocument_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ContainsLinkReferenceDefinition", "System.Boolean", "Markdig.Syntax.MarkdownDocument", "System.String");
+		NativeMethodInfoPtr_SetLinkReferenceDefinition_Public_Static_Void_MarkdownDocument_String_LinkReferenceDefinition_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetLinkReferenceDefinition", "System.Void", "Markdig.Syntax.MarkdownDocument", "System.String", "Markdig.Syntax.LinkReferenceDefinition", "System.Boolean");
+		NativeMethodInfoPtr_TryGetLinkReferenceDefinition_Public_Static_Boolean_MarkdownDocument_String_byref_LinkReferenceDefinition_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TryGetLinkReferenceDefinition", "System.Boolean", "Markdig.Syntax.MarkdownDocument", "System.String", "Markdig.Syntax.LinkReferenceDefinition&");
+		NativeMethodInfoPtr_GetLinkReferenceDefinitions_Public_Static_LinkReferenceDefinitionGroup_MarkdownDocument_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetLinkReferenceDefinitions", "Markdig.Syntax.LinkReferenceDefinitionGroup", "Markdig.Syntax.MarkdownDocument", "System.Boolean");
+	}
 }
