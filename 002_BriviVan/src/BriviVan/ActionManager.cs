@@ -124,6 +124,7 @@ namespace BriviVan
             // The action joins _actions before Enter, so anything Enter triggers can already find
             // it by uid.
             _actions.Add(action);
+            action.OnFinish += Action_OnFinish;
 
             action.storageSetter.SetStorage(target, controller);
             action.Enter();
