@@ -48,7 +48,7 @@ public class DictionarySerializerFactory : ValueSerializerFactory
         
         // The pair serializer is resolved once here, not per entry, and the read and write
         // delegates share it.
-        var elementSerializer = typeMapping.GetOrAdd(valueType,serializer);
+        var elementSerializer = serializer.GetSerializerByType(valueType);
         var add = type.GetMethod("Add",args);
         var preserveObjectReferences = serializer.Options.PreserveObjectReferences;
         return new ValueSerializer((stream, session) =>
